@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms;
+
+namespace SolvaNix
+{
+    static class Program
+    {
+        /// <summary>
+        /// Point d'entrée principal de l'application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            // Both settings must be applied before the first window is created, so before Run.
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new TestForm());
+        }
+    }
+}
