@@ -15,7 +15,7 @@ namespace Easy_MyAlarm2
         const long BYTEPERSEC = 16000;
         const int MAX_SECONDS = 10;
         static string tmpWav;
-        clsSenecaWav audio;
+        clsDratefenWav audio;
         bool isPlaying;
         bool isRecording;
         int deviceId;
@@ -65,7 +65,7 @@ namespace Easy_MyAlarm2
             }
             catch { }
 
-            audio = new clsSenecaWav();
+            audio = new clsDratefenWav();
             isPlaying = false;
             isRecording = false;
             tmpSize = 0;

@@ -80,7 +80,7 @@ namespace SolvaNix
         /*  ricerca il chunk data e applica la conversione byte ad byte
          *  dal formato wav al formato pcm16
         */
-        static void dumpBinary(BinaryWriter w, byte[] chunk, int len)
+        internal static void dumpBinary(BinaryWriter w, byte[] chunk, int len)
         {
             uint tmp = 0;
             int dataIndexStart = 0;
