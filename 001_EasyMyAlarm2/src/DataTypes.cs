@@ -1,10 +1,7 @@
 using System;
 
-namespace Easy_MyAlarm2
+namespace DataTypes
 {
-    public class DataTypes
-    {
-        public DataTypes(){}
 
         public class clsModuloSeneca
         {
@@ -1131,4 +1128,3 @@ namespace Easy_MyAlarm2
             void setFlags(int flag);
         }
     }
-}

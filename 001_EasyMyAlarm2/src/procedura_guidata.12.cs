@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using SolvaNix;
-using Exceptions;
+using Easy_MyAlarm2.Exceptions;
 using iptb;
 using IPV6TextBox;
 
