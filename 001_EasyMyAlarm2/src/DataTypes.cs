@@ -884,7 +884,7 @@ namespace DataTypes
             /// IndexOutOfRangeException. Reordering the entries changes which event every existing
             /// alarm slot maps to.
             /// </summary>
-            private int[] freeEvList = new int[]{18, 19, 20, 21, 22, 23, 4, 5, 6, 7, 8, 9, 10,
+            public static int[] freeEvList = new int[]{18, 19, 20, 21, 22, 23, 4, 5, 6, 7, 8, 9, 10,
                                         11, 24, 26, 28, 30, 25, 27, 29, 31, 16, 17};
 
             public clsRadioAlarm(int alarmID)

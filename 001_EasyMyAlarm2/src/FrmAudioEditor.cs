@@ -33,7 +33,7 @@ namespace Easy_MyAlarm2
             // The language setting is read before InitializeComponent so that the localized
             // resources load in that culture. An unknown culture name falls back to "en".
             inifile = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
-            inifile = Path.Combine(inifile, "Corvana");
+            inifile = Path.Combine(inifile, "Dratefen");
             inifile = Path.Combine(inifile, "Easy_MyAlarm2");
             inifile = Path.Combine(inifile, "Easy_MyAlarm2.ini");
             string language = "";
@@ -55,7 +55,7 @@ namespace Easy_MyAlarm2
             // session's recording. The delete is in a try because a locked file must not stop the
             // form from opening.
             tmpWav = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
-            tmpWav = Path.Combine(tmpWav, "Corvana");
+            tmpWav = Path.Combine(tmpWav, "Dratefen");
             tmpWav = Path.Combine(tmpWav, "Easy_MyAlarm2");
             tmpWav = Path.Combine(tmpWav, "tmp.wav");
             

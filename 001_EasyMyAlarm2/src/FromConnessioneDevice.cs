@@ -8,7 +8,6 @@ using System.IO;
 using System.Text;
 using classRS232;
 using classModbusRTU;
-using EasyUtility;
 
 
 namespace Easy_MyAlarm2

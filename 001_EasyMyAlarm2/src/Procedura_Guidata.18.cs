@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.IO.Ports;
-using Seneca;
 using SolvaNix;
-using OwLib;
 
 namespace Easy_MyAlarm2
 {

@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using CtrlControls;
 using DataTypes;
 using System.IO.Ports;
 using SolvaNix;
@@ -791,13 +790,13 @@ namespace Easy_MyAlarm2
 			try
 			{
 				Hashtable table = readRegisters();
-				// Runs on the worker thread, so updateForm must marshal to the UI itself. Any
+				// Runs on the worker thread, so uiInvokeCallback must marshal to the UI itself. Any
 				// failed read throws and lands in the catch below.
-				updateForm.Invoke(table);
+				uiInvokeCallback.Invoke(table);
 			}
 			catch (Exception)
 			{
-				errorForm.Invoke();
+				errInvokeCallback.Invoke();
 			}
 		}
 

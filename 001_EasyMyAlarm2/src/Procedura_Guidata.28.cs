@@ -10,7 +10,6 @@ using System.Diagnostics;
 
 using Easy_MyAlarm2.Moduli;
 using DataTypes;
-using Controlli;
 using SolvaNix;
 namespace Easy_MyAlarm2
 {
@@ -93,13 +92,6 @@ namespace Easy_MyAlarm2
             AVANTISI = 1,
             INDIETRONO = 0,
             INDIETROSI = 1
-        }
-
-        private struct applicazione
-        {
-            public int codice;
-            public string name;
-            public int[] path;
         }
 
         /// <summary>

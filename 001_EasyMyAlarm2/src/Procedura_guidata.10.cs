@@ -1,5 +1,4 @@
 using System;
-using Controlli;
 using System.Drawing;
 using SolvaNix;
 using System.Windows.Forms;

@@ -71,7 +71,7 @@ namespace Easy_MyAlarm2
 
 		public ReadSlave(ArrayList mods,string[] modsName,ArrayList ris,LetturaModbus input=null)
 		{
-			inifile = Path.Combine(inifile, "Vendor");
+			inifile = Path.Combine(inifile, "Dratefen");
 			inifile = Path.Combine(inifile, "Easy_MyAlarm2");
 			inifile = Path.Combine(inifile, "Easy_MyAlarm2.ini");
 			// comando di lettura da ini per impostare la lingua usata nelle classi

@@ -7,8 +7,9 @@ using System.IO;
 using System.IO.Ports;
 using System.Threading;
 using System.Windows.Forms;
-using Controlli;
 using DataTypes;
+using classRS232;
+using classModbusRTU;
 
 namespace Easy_MyAlarm2
 {
@@ -261,7 +262,7 @@ namespace Easy_MyAlarm2
         }
       }
       else
-        EasyUtil.visualizzaMsgErrore(Easy_MyAlarm2.Properties.Resources.LimiteSensori, (IWin32Window) this, null);
+        EasyUtil.visualizzaMsgErrore(Easy_MyAlarm2.Properties.Resources.LimiteSensori, this, null);
     }
 
     private void buttonRadioCancel_Click(object sender, EventArgs e) => stopCommissioning();
@@ -436,7 +437,7 @@ namespace Easy_MyAlarm2
         }
       }
       EnableAll();
-      EasyUtil.visualizzaMsgErrore(Easy_MyAlarm2.Properties.Resources.ErroreRadio, (IWin32Window) this, ex);
+      EasyUtil.visualizzaMsgErrore(Easy_MyAlarm2.Properties.Resources.ErroreRadio, this, ex);
     }
 
     /// <summary>
@@ -506,7 +507,7 @@ namespace Easy_MyAlarm2
       // timerStopCheck has an Interval of 180000 ms, so commissioning is abandoned after 3 minutes
       // without a join.
       stopCommissioning();
-      EasyUtil.visualizzaMsgErrore(Easy_MyAlarm2.Properties.Resources.Timeout, (IWin32Window) this, null);
+      EasyUtil.visualizzaMsgErrore(Easy_MyAlarm2.Properties.Resources.Timeout, this, null);
     }
 
     private int[] readCTXFlags()
@@ -664,7 +665,7 @@ namespace Easy_MyAlarm2
 
     private void comboBoxRadioCanale_SelectedIndexChanged(object sender, EventArgs e)
     {
-      if (opening || false == EasyUtil.visualizzaConfermaMsg(Easy_MyAlarm2.Properties.Resources.RadioCambioCanale, (IWin32Window) this, false))
+      if (opening || false == EasyUtil.visualizzaConfermaMsg(Easy_MyAlarm2.Properties.Resources.RadioCambioCanale, this, false))
         return;
       disableAll();
       // Cancel stays disabled during a channel move. Only netMoveError or all probes reporting
@@ -834,7 +835,7 @@ namespace Easy_MyAlarm2
       else
       {
         if (combo1.SelectedIndex > 0 | combo2.SelectedIndex > 0)
-          EasyUtil.visualizzaMsg(Easy_MyAlarm2.Properties.Resources.CommandTakeOver, (IWin32Window) this);
+          EasyUtil.visualizzaMsg(Easy_MyAlarm2.Properties.Resources.CommandTakeOver, this);
         combo1.SelectedIndex = 0;
         combo1.Enabled = false;
         combo2.SelectedIndex = 0;
@@ -889,7 +890,7 @@ namespace Easy_MyAlarm2
       timerSwitch.Stop();
       timeSwitch = 0;
       mCom.Serial_Close();
-      EasyUtil.visualizzaMsgErrore(Easy_MyAlarm2.Properties.Resources.ErroreRadio, (IWin32Window) this, null);
+      EasyUtil.visualizzaMsgErrore(Easy_MyAlarm2.Properties.Resources.ErroreRadio, this, null);
       EnableAll();
       buttonRadioCancel.Enabled = true;
     }

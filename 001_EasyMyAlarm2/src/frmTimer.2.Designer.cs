@@ -1,5 +1,4 @@
 using System;
-using EasyIP;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 

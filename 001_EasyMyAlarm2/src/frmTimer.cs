@@ -1,11 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using Zaldezo.LibSuiteVal;
-using Jalnodor.Seneca.Boilers;
-using boilerCtrl;
-using Telecontrollo;
-using Telecontrollo.Addin;
-using Telecontrollo.Ethernet.email;
 
 namespace Easy_MyAlarm2 {
     /// <summary>

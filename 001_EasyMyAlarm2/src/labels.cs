@@ -1125,7 +1125,7 @@ namespace Easy_MyAlarm2
         public string keyStatusVrete = "VRETE_MSG_STATUS";
         public string keyStatusTemp = "TEMP_MSG_STATUS";
         public string keyStatusVbat = "VBAT_MSG_STATUS";
-        public string keyStatusGSM = "VBAT_MSG_STATUS";
+        public string keyStatusGSM = "GSM_MSG_STATUS";
 
 
         #endregion

@@ -7,8 +7,6 @@ using System.IO.Ports;
 using System.Runtime.CompilerServices;
 using System.Text;
 using System.Windows.Forms;
-using Controlli;
-using boilerCtrl;
 
 namespace Easy_MyAlarm2
 {
@@ -391,7 +389,7 @@ namespace Easy_MyAlarm2
 			panel6.Controls.Add(pictureBox3);
 			panel6.Name = "panel6";
 			resources.ApplyResources(pictureBox3, "pictureBox3");
-			pictureBox3.Image = Resources.logo_dratefen;
+			pictureBox3.Image = Resources.logo_seneca;
 			pictureBox3.Name = "pictureBox3";
 			pictureBox3.TabStop = false;
 			resources.ApplyResources(btnNavTest, "btnNavTest");

@@ -4,10 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using boilerCtrl;
-using controlli;
-using IPTextBox;
-using nsIPv6;
 using Microsoft.Win32;
 using System.IO.Ports;
 
@@ -16,7 +12,6 @@ namespace Easy_MyAlarm2
 {
     using Easy_MyAlarm2.Properties;
     using System.Globalization;
-    using Dratefen.AudioTester;
 
     public partial class procedura_guidata : Form
     {

@@ -1,8 +1,6 @@
 using System;
-using Controlli;
 using System.Windows.Forms;
 using System.IO.Ports;
-using boilerCtrl;
 using IPV6TextBox;
 using iptb;
 

@@ -3,11 +3,9 @@ namespace Easy_MyAlarm2 {
     using System.Collections.Generic;
     using System.Windows.Forms;
     using System.Drawing;
-    using Controlli;
     using SolvaNix;
     using global::System.ComponentModel;
     using System.Xml.XPath;
-    using boilerCtrl;
     using System.IO;
     using Easy_MyAlarm2.Moduli;
     

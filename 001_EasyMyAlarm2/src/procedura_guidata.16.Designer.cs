@@ -3484,7 +3484,7 @@ namespace Easy_MyAlarm2
                             if (!(logVariable.nome.StartsWith(Properties.Resources.Radio) | logVariable.nome.StartsWith(Properties.Resources.GsmSignal) | logVariable.nome.StartsWith(Properties.Resources.GpsSignal)))
                             {
                                 registri.getReg_LenFromLabel(logVariable.nome + "_label", ref i, ref regLen);
-                                regs = EasyUtil.stringaToRegistro(logVariable.label, 4);
+                                EasyUtil.stringaToRegistro(logVariable.label, 4, ref regs);
                                 b = mRtu.Write_Multiple_Register(i, 4, ref regs);
                                 if (b.Length == 0) { sendModbusError(null, sh); return false; }
                             }
@@ -4471,7 +4471,7 @@ namespace Easy_MyAlarm2
 
                     #region App/RTC 
                     registri.getReg_LenFromLabel("nome_dispositivo", ref i, ref regLen);
-                    regs = EasyUtil.stringaToRegistro(textBoxNomeDevice.Text, regLen);
+                    EasyUtil.stringaToRegistro(textBoxNomeDevice.Text, regLen, ref regs);
                     b = mRtu.Write_Multiple_Register(i, regLen, ref regs);
                     if (b.Length == 0) { sendModbusError(null, sh); return false; }
 
@@ -4493,7 +4493,7 @@ namespace Easy_MyAlarm2
 
                     reg = sendModRTCFlags();
                     registri.getReg_LenFromLabel("rtc_flags", ref i, ref regLen);
-                    regs = EasyUtil.int32ToRegistro(reg);
+                    EasyUtil.int32ToRegistro(reg, ref regs);
 
                     b = mRtu.Write_Multiple_Register(i, 2, ref regs);
                     if (b.Length == 0) { sendModbusError(null, sh); return false; }

@@ -83,7 +83,7 @@ namespace Easy_MyAlarm2
 
         private void ButtonCont1DestinatariAl_Click(object sender, EventArgs e)
         {
-            ArrayList temp;
+            uint temp;
             // The phone and mail lists go in by ref, so the dialog can change them. The group list
             // is replaced only on OK, and cancelling keeps the previous recipients.
             frmSelezioneContatti selezioneDest = new frmSelezioneContatti(ref this.conf.phoneNum,
@@ -97,7 +97,7 @@ namespace Easy_MyAlarm2
 
         private void ButtonCont2DestinatariAl_Click(object sender, EventArgs e)
         {
-            ArrayList temp;
+            uint temp;
             frmSelezioneContatti selezioneDest = new frmSelezioneContatti(ref this.conf.phoneNum,
                 ref this.conf.mailAdd, this.conf.Cont2);
             if (selezioneDest.ShowDialog() == DialogResult.OK)
@@ -109,7 +109,7 @@ namespace Easy_MyAlarm2
 
         private void ButtonCont3DestinatariAl_Click(object sender, EventArgs e)
         {
-            ArrayList temp;
+            uint temp;
             frmSelezioneContatti selezioneDest = new frmSelezioneContatti(ref this.conf.phoneNum,
                 ref this.conf.mailAdd, this.conf.Cont3);
             if (selezioneDest.ShowDialog() == DialogResult.OK)
@@ -121,7 +121,7 @@ namespace Easy_MyAlarm2
 
         private void ButtonCont4DestinatariAl_Click(object sender, EventArgs e)
         {
-            ArrayList temp;
+            uint temp;
             frmSelezioneContatti selezioneDest = new frmSelezioneContatti(ref this.conf.phoneNum,
                 ref this.conf.mailAdd, this.conf.Cont4);
             if (selezioneDest.ShowDialog() == DialogResult.OK)
@@ -212,7 +212,7 @@ namespace Easy_MyAlarm2
 
         private void ButtonTot1DestinatariAl_Click(object sender, EventArgs e)
         {
-            ArrayList temp;
+            uint temp;
             frmSelezioneContatti selezioneDest = new frmSelezioneContatti(ref this.conf.phoneNum,
                  ref this.conf.mailAdd, this.conf.Tot1);
             if (selezioneDest.ShowDialog() == DialogResult.OK)
@@ -224,7 +224,7 @@ namespace Easy_MyAlarm2
 
         private void ButtonTot2DestinatariAl_Click(object sender, EventArgs e)
         {
-            ArrayList temp;
+            uint temp;
             frmSelezioneContatti selezioneDest = new frmSelezioneContatti(ref this.conf.phoneNum,
                 ref this.conf.mailAdd, this.conf.Tot2);
             if (selezioneDest.ShowDialog() == DialogResult.OK)
@@ -236,7 +236,7 @@ namespace Easy_MyAlarm2
 
         private void ButtonTot3DestinatariAl_Click(object sender, EventArgs e)
         {
-            ArrayList temp;
+            uint temp;
             frmSelezioneContatti selezioneDest = new frmSelezioneContatti(ref this.conf.phoneNum,
                 ref this.conf.mailAdd, this.conf.Tot3);
             if (selezioneDest.ShowDialog() == DialogResult.OK)
@@ -248,7 +248,7 @@ namespace Easy_MyAlarm2
 
         private void ButtonTot4DestinatariAl_Click(object sender, EventArgs e)
         {
-            ArrayList temp;
+            uint temp;
             frmSelezioneContatti selezioneDest = new frmSelezioneContatti(ref this.conf.phoneNum,
                 ref this.conf.mailAdd, this.conf.Tot4);
             if (selezioneDest.ShowDialog() == DialogResult.OK)
@@ -341,7 +341,7 @@ namespace Easy_MyAlarm2
 
         private void ButtonDelta1DestinatariAl_Click(object sender, EventArgs e)
         {
-            ArrayList temp;
+            uint temp;
             frmSelezioneContatti selezioneDest = new frmSelezioneContatti(ref this.conf.phoneNum,
                 ref this.conf.mailAdd, this.conf.Delta1);
             if (selezioneDest.ShowDialog() == DialogResult.OK)
@@ -353,7 +353,7 @@ namespace Easy_MyAlarm2
 
         private void ButtonDelta2DestinatariAl_Click(object sender, EventArgs e)
         {
-            ArrayList temp;
+            uint temp;
             frmSelezioneContatti selezioneDest = new frmSelezioneContatti(ref this.conf.phoneNum,
                 ref this.conf.mailAdd, this.conf.Delta2);
             if (selezioneDest.ShowDialog() == DialogResult.OK)
@@ -365,7 +365,7 @@ namespace Easy_MyAlarm2
 
         private void ButtonDelta3DestinatariAl_Click(object sender, EventArgs e)
         {
-            ArrayList temp;
+            uint temp;
             frmSelezioneContatti selezioneDest = new frmSelezioneContatti(ref this.conf.phoneNum,
                 ref this.conf.mailAdd, this.conf.Delta3);
             if (selezioneDest.ShowDialog() == DialogResult.OK)
@@ -377,7 +377,7 @@ namespace Easy_MyAlarm2
 
         private void ButtonDelta4DestinatariAl_Click(object sender, EventArgs e)
         {
-            ArrayList temp;
+            uint temp;
             frmSelezioneContatti selezioneDest = new frmSelezioneContatti(ref this.conf.phoneNum,
                 ref this.conf.mailAdd, this.conf.Delta4);
             if (selezioneDest.ShowDialog() == DialogResult.OK)
@@ -527,7 +527,7 @@ namespace Easy_MyAlarm2
 
         private void ButtonBlackoutDestinatariAl_Click(object sender, EventArgs e)
         {
-            ArrayList temp;
+            uint temp;
             frmSelezioneContatti selezioneDest = new frmSelezioneContatti(ref this.conf.phoneNum,
                 ref this.conf.mailAdd, this.conf.Blackout);
             if (selezioneDest.ShowDialog() == DialogResult.OK)
@@ -604,7 +604,7 @@ namespace Easy_MyAlarm2
 
         private void ButtonLeak1Destinatari_Click(object sender, EventArgs e)
         {
-            ArrayList temp;
+            uint temp;
             frmSelezioneContatti selezioneDest = new frmSelezioneContatti(ref this.conf.phoneNum,
                 ref this.conf.mailAdd, this.conf.Leak1);
             if (selezioneDest.ShowDialog() == DialogResult.OK)
@@ -616,7 +616,7 @@ namespace Easy_MyAlarm2
 
         private void ButtonLeak2Destinatari_Click(object sender, EventArgs e)
         {
-            ArrayList temp;
+            uint temp;
             frmSelezioneContatti selezioneDest = new frmSelezioneContatti(ref this.conf.phoneNum,
                 ref this.conf.mailAdd, this.conf.Leak2);
             if (selezioneDest.ShowDialog() == DialogResult.OK)
@@ -628,7 +628,7 @@ namespace Easy_MyAlarm2
 
         private void ButtonLeak3Destinatari_Click(object sender, EventArgs e)
         {
-            ArrayList temp;
+            uint temp;
             frmSelezioneContatti selezioneDest = new frmSelezioneContatti(ref this.conf.phoneNum,
                 ref this.conf.mailAdd, this.conf.Leak3);
             if (selezioneDest.ShowDialog() == DialogResult.OK)
@@ -640,7 +640,7 @@ namespace Easy_MyAlarm2
 
         private void ButtonLeak4Destinatari_Click(object sender, EventArgs e)
         {
-            ArrayList temp;
+            uint temp;
             frmSelezioneContatti selezioneDest = new frmSelezioneContatti(ref this.conf.phoneNum,
                 ref this.conf.mailAdd, this.conf.Leak4);
             if (selezioneDest.ShowDialog() == DialogResult.OK)
@@ -848,7 +848,7 @@ namespace Easy_MyAlarm2
 
         private void ButtonTMaxDestinatariCaldaia_Click(object sender, EventArgs e)
         {
-            ArrayList temp;
+            uint temp;
             frmSelezioneContatti selezioneDest = new frmSelezioneContatti(ref this.conf.phoneNum,
                 ref this.conf.mailAdd, this.conf.TempMax);
             if (selezioneDest.ShowDialog() == DialogResult.OK)
@@ -860,7 +860,7 @@ namespace Easy_MyAlarm2
 
         private void ButtonTMinDestinatariCaldaia_Click(object sender, EventArgs e)
         {
-            ArrayList temp;
+            uint temp;
             frmSelezioneContatti selezioneDest = new frmSelezioneContatti(ref this.conf.phoneNum,
                 ref this.conf.mailAdd, this.conf.TempMin);
             if (selezioneDest.ShowDialog() == DialogResult.OK)

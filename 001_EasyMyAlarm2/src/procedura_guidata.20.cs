@@ -1,12 +1,10 @@
 namespace Easy_MyAlarm2
 {
-    using Controlli;
     using System;
     using System.Resources;
     using System.Windows.Forms;
     using IPV6TextBox; 
     using iptb;
-    using boilerCtrl;
     using System.Net.NetworkInformation;
     using System.Net.Sockets;
     using SolvaNix;

@@ -2,7 +2,6 @@ using System;
 using System.Resources;
 using System.Timers;
 using System.Windows.Forms;
-using Controlli;
 using Easy_MyAlarm2.Properties;
 
 namespace Easy_MyAlarm2

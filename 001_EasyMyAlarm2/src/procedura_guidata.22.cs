@@ -7,7 +7,6 @@ using System.ComponentModel.Design;
 using System.Threading;
 using System.IO.Ports;
 using Easy_MyAlarm2.Properties;
-using Dratefen.Easy_ModBus;
 namespace Easy_MyAlarm2
 {
     /// <summary>
@@ -950,7 +949,7 @@ namespace Easy_MyAlarm2
                 default: break;
             }
         }
-        private void setFlagsDigitalIn(System.Windows.Forms.ComboBox tipo, ref int valore,int flag_condizione)
+        private void setFlagsDigitalIn(System.Windows.Forms.ComboBox tipo, ref int valore,int flag_condizione = 0)
         {
             // flag_condizione 0 writes only bit 0, as in setFlagsDigInCtrl, and 1 writes the
             // condition bits, as in setConditionDigIn. Any other value leaves valore unchanged.

@@ -1,12 +1,6 @@
 using System;
-using Procedura_Guidata;
 using System.Windows.Forms;
-using Easy_MyAlarm;
-using Boiler;
 using System.Net.Sockets;
-using Ping_net_Fx;
-using Delta_Ac_Easy_Network_Configurator_2.Controlli.DichiarazioniProtocollo;
-using Delta_Ac_Easy_Network_Configurator_2.Controlli;
 using SolvaNix;
 using System.Net.Mail;
 

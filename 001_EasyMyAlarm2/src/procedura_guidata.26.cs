@@ -9,9 +9,7 @@ using System.Xml.Serialization;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.IO;
-using Controlli;
 using iptb;
-using boilerCtrl_Net;
 
 namespace Easy_MyAlarm2
 {

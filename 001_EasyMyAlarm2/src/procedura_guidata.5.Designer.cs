@@ -314,7 +314,7 @@ namespace Easy_MyAlarm2
             //pictureBox10
             //
             resources.ApplyResources(this.pictureBox10, "pictureBox10");
-            this.pictureBox10.Image = global::Easy_MyAlarm2.Properties.Resources.logo_dratefen;
+            this.pictureBox10.Image = global::Easy_MyAlarm2.Properties.Resources.logo_seneca;
             this.pictureBox10.Name = "pictureBox10";
             this.pictureBox10.TabStop = false;
             //
@@ -427,14 +427,14 @@ namespace Easy_MyAlarm2
             //pictureBox11
             //
             resources.ApplyResources(this.pictureBox11, "pictureBox11");
-            this.pictureBox11.Image = global::Easy_MyAlarm2.Properties.Resources.nuovo_logo_Dratefen_little;
+            this.pictureBox11.Image = global::Easy_MyAlarm2.Properties.Resources.nuovo_logo_Seneca_little;
             this.pictureBox11.Name = "pictureBox11";
             this.pictureBox11.TabStop = false;
             //
             //pictureBox12
             //
             resources.ApplyResources(this.pictureBox12, "pictureBox12");
-            this.pictureBox12.Image = global::Easy_MyAlarm2.Properties.Resources.logo_dratefen;
+            this.pictureBox12.Image = global::Easy_MyAlarm2.Properties.Resources.logo_seneca;
             this.pictureBox12.Name = "pictureBox12";
             this.pictureBox12.TabStop = false;
             //

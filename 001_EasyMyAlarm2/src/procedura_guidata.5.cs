@@ -152,8 +152,8 @@ namespace Easy_MyAlarm2
             this.groupBoxTestCfg.Controls.Add(this.groupBox5);
             this.groupBoxTestCfg.Controls.Add(this.groupBox24);
             this.groupBoxTestCfg.Controls.Add(this.groupBox23);
-            this.groupBoxTestCfg.Controls.Add(this.SenecaGroupBox49);
-            this.groupBoxTestCfg.Controls.Add(this.SenecaGroupBox48);
+            this.groupBoxTestCfg.Controls.Add(this.DratefenGroupBox49);
+            this.groupBoxTestCfg.Controls.Add(this.DratefenGroupBox48);
             this.groupBoxTestCfg.Controls.Add(this.label26);
             this.groupBoxTestCfg.Controls.Add(this.groupBoxTemperaturaTest);
             this.groupBoxTestCfg.Controls.Add(this.buttonCleanLog);
@@ -339,16 +339,16 @@ namespace Easy_MyAlarm2
             resources.ApplyResources(this.labelAnIn1Misura, "labelAnIn1Misura");
             this.labelAnIn1Misura.ForeColor = SystemColors.ControlText;
             this.labelAnIn1Misura.Name = "labelAnIn1Misura";
-            // SenecaGroupBox49
-            resources.ApplyResources(this.SenecaGroupBox49, "SenecaGroupBox49");
-            this.SenecaGroupBox49.Controls.Add(this.label662);
-            this.SenecaGroupBox49.Controls.Add(this.TextBoxGPSCoord);
-            this.SenecaGroupBox49.Controls.Add(this.label660);
-            this.SenecaGroupBox49.Controls.Add(this.label661);
-            this.SenecaGroupBox49.Controls.Add(this.ProgressBarGPSSignal);
-            this.SenecaGroupBox49.ForeColor = SystemColors.ControlText;
-            this.SenecaGroupBox49.Name = "SenecaGroupBox49";
-            this.SenecaGroupBox49.TabStop = false;
+            // DratefenGroupBox49
+            resources.ApplyResources(this.DratefenGroupBox49, "DratefenGroupBox49");
+            this.DratefenGroupBox49.Controls.Add(this.label662);
+            this.DratefenGroupBox49.Controls.Add(this.TextBoxGPSCoord);
+            this.DratefenGroupBox49.Controls.Add(this.label660);
+            this.DratefenGroupBox49.Controls.Add(this.label661);
+            this.DratefenGroupBox49.Controls.Add(this.ProgressBarGPSSignal);
+            this.DratefenGroupBox49.ForeColor = SystemColors.ControlText;
+            this.DratefenGroupBox49.Name = "DratefenGroupBox49";
+            this.DratefenGroupBox49.TabStop = false;
             // label662
             resources.ApplyResources(this.label662, "label662");
             this.label662.ForeColor = SystemColors.ControlText;
@@ -371,15 +371,15 @@ namespace Easy_MyAlarm2
             this.ProgressBarGPSSignal.Maximum = 7;
             this.ProgressBarGPSSignal.Name = "ProgressBarGPSSignal";
             this.ProgressBarGPSSignal.Value = 7;
-            // SenecaGroupBox48
-            resources.ApplyResources(this.SenecaGroupBox48, "SenecaGroupBox48");
-            this.SenecaGroupBox48.BackColor = Color.Transparent;
-            this.SenecaGroupBox48.Controls.Add(this.label422);
-            this.SenecaGroupBox48.Controls.Add(this.label659);
-            this.SenecaGroupBox48.Controls.Add(this.ProgressBarBattery);
-            this.SenecaGroupBox48.ForeColor = SystemColors.ControlText;
-            this.SenecaGroupBox48.Name = "SenecaGroupBox48";
-            this.SenecaGroupBox48.TabStop = false;
+            // DratefenGroupBox48
+            resources.ApplyResources(this.DratefenGroupBox48, "DratefenGroupBox48");
+            this.DratefenGroupBox48.BackColor = Color.Transparent;
+            this.DratefenGroupBox48.Controls.Add(this.label422);
+            this.DratefenGroupBox48.Controls.Add(this.label659);
+            this.DratefenGroupBox48.Controls.Add(this.ProgressBarBattery);
+            this.DratefenGroupBox48.ForeColor = SystemColors.ControlText;
+            this.DratefenGroupBox48.Name = "DratefenGroupBox48";
+            this.DratefenGroupBox48.TabStop = false;
             // label422
             resources.ApplyResources(this.label422, "label422");
             this.label422.ForeColor = SystemColors.ControlText;
@@ -1099,231 +1099,6 @@ namespace Easy_MyAlarm2
             this.comboBoxInserireCoord.FormattingEnabled = true;
         }
 
-        internal Label label931;
-        internal System.Windows.Forms.TextBox textBoxRientroInAn1Low;
-        internal Label label932;
-        internal System.Windows.Forms.CheckBox checkBoxRientroInAn1Low;
-        internal System.Windows.Forms.GroupBox groupBoxRientroInAn1Max;
-        internal System.Windows.Forms.Button buttonRientroInAn1Max;
-        internal Label label928;
-        internal System.Windows.Forms.TextBox textBoxRientroInAn1Max;
-        internal Label label929;
-        internal System.Windows.Forms.GroupBox groupBoxRientroInAn1Min;
-        internal System.Windows.Forms.Button buttonRientroInAn1Min;
-        internal Label label934;
-        internal System.Windows.Forms.TextBox textBoxRientroInAn1Min;
-        internal Label label935;
-        internal System.Windows.Forms.CheckBox checkBoxRientroInAn1High;
-        internal Label label927;
-        internal Label label137;
-        /// <summary>
-        /// There are two items from resources and the style is DropDownList, so SelectedIndex is
-        /// only -1, 0 or 1. SelectedIndexChanged also fires when code changes the selection.
-        /// </summary>
-        internal System.Windows.Forms.ComboBox ComboBoxInAn1Tipo;
-        internal Label label199;
-        internal Label label200;
-        internal System.Windows.Forms.TabPage tabPage14;
-        internal System.Windows.Forms.TabControl tabControlTest;
-        internal System.Windows.Forms.TabPage tabPageTest;
-        internal System.Windows.Forms.GroupBox groupBoxTestCfg;
-        /// <summary>
-        /// Click is wired to buttonCopyToSD_Click, so search by that handler name rather than by
-        /// this field's name.
-        /// </summary>
-        internal System.Windows.Forms.Button button1;
-        internal System.Windows.Forms.GroupBox groupBoxTestAlbaTram;
-        internal Label label647;
-        internal System.Windows.Forms.TextBox textBoxTramonto;
-        internal Label label648;
-        internal System.Windows.Forms.TextBox textBoxAlba;
-        internal System.Windows.Forms.GroupBox groupBoxTestPosition;
-        internal Label label1027;
-        internal Label label1026;
-        internal System.Windows.Forms.TextBox textBoxLat;
-        internal System.Windows.Forms.TextBox textBoxLong;
-        internal System.Windows.Forms.GroupBox groupBox11;
-        internal System.Windows.Forms.TextBox textBoxPWTest;
-        internal System.Windows.Forms.Button buttonResetPassword;
-        internal System.Windows.Forms.GroupBox groupBox5;
-        internal System.Windows.Forms.TextBox textBoxIMEI;
-        internal System.Windows.Forms.GroupBox groupBox24;
-        internal Label labelAnIn2Misura;
-        internal Label label663;
-        internal Label label664;
-        /// <summary>
-        /// The Minimum is built as decimal {32767, 0, 0, -2147483648}. The last int is the flags
-        /// word with only the sign bit set and a scale of 0, so the range is -32767 to 32767.
-        /// DecimalPlaces 3 only changes how the value is displayed. Assigning a Value outside this
-        /// range throws ArgumentOutOfRangeException.
-        /// </summary>
-        internal System.Windows.Forms.NumericUpDown NumBoxAnIn2Tecnica;
-        internal System.Windows.Forms.NumericUpDown NumBoxAnIn2;
-        internal System.Windows.Forms.GroupBox groupBox23;
-        /// <summary>
-        /// This box shares the -32767 to 32767 range and 3 displayed decimals. It is read-only to
-        /// the user, but code can still set its Value.
-        /// </summary>
-        internal System.Windows.Forms.NumericUpDown NumBoxAnIn1;
-        internal System.Windows.Forms.NumericUpDown NumBoxAnIn1Tecnica;
-        internal Label label22;
-        internal Label label25;
-        internal Label labelAnIn1Misura;
-        internal SenecaGroupBox SenecaGroupBox49;
-        internal Label label662;
-        internal System.Windows.Forms.TextBox TextBoxGPSCoord;
-        internal Label label660;
-        internal Label label661;
-        /// <summary>
-        /// Maximum is 7, so valid values are 0 to 7. A Value above 7 throws
-        /// ArgumentOutOfRangeException.
-        /// </summary>
-        internal System.Windows.Forms.ProgressBar ProgressBarGPSSignal;
-        internal SenecaGroupBox SenecaGroupBox48;
-        internal Label label422;
-        internal Label label659;
-        /// <summary>
-        /// This bar has the same 0 to 7 range as the GPS signal bar.
-        /// </summary>
-        internal System.Windows.Forms.ProgressBar ProgressBarBattery;
-        internal Label label26;
-        internal System.Windows.Forms.GroupBox groupBoxTemperaturaTest;
-        internal System.Windows.Forms.TextBox textBoxTemperaturaTest;
-        internal Label labelTempUnitTest;
-        internal System.Windows.Forms.Button buttonCleanLog;
-        internal System.Windows.Forms.GroupBox groupBox21;
-        internal System.Windows.Forms.Button buttonResetHourCounter;
-        internal System.Windows.Forms.TextBox txtboxHours4S;
-        internal System.Windows.Forms.TextBox txtboxHours3S;
-        internal System.Windows.Forms.TextBox txtboxHours2S;
-        internal System.Windows.Forms.TextBox txtboxHours4M;
-        internal System.Windows.Forms.TextBox txtboxHours3M;
-        internal System.Windows.Forms.TextBox txtboxHours2M;
-        internal System.Windows.Forms.TextBox txtboxHours4H;
-        internal System.Windows.Forms.TextBox txtboxHours3H;
-        internal System.Windows.Forms.TextBox txtboxHours2H;
-        internal System.Windows.Forms.TextBox txtboxHours4G;
-        internal System.Windows.Forms.TextBox txtboxHours3G;
-        internal System.Windows.Forms.TextBox txtboxHours2G;
-        internal Label label654;
-        internal Label label653;
-        internal Label label652;
-        internal Label label643;
-        internal System.Windows.Forms.TextBox txtboxHours1H;
-        internal System.Windows.Forms.TextBox txtboxHours1M;
-        internal System.Windows.Forms.TextBox txtboxHours1S;
-        internal System.Windows.Forms.TextBox txtboxHours1G;
-        internal Label label516;
-        internal Label label639;
-        internal Label label640;
-        internal Label label641;
-        internal System.Windows.Forms.GroupBox groupBox13;
-        internal Label label192;
-        internal System.Windows.Forms.TextBox textBoxGSMValue;
-        /// <summary>
-        /// Range is 0 to 7. Value keeps its default of 0 until code sets it.
-        /// </summary>
-        internal System.Windows.Forms.ProgressBar pBarGSM;
-        internal System.Windows.Forms.GroupBox groupBox7;
-        internal Label Label87;
-        internal PictureBoxIpl Led_IN4;
-        internal Label Label86;
-        internal PictureBoxIpl Led_IN3;
-        internal Label label8;
-        internal PictureBoxIpl Led_IN2;
-        internal Label Label49;
-        internal PictureBoxIpl Led_IN1;
-        internal System.Windows.Forms.GroupBox groupBox8;
-        internal System.Windows.Forms.Button buttonSetCont4;
-        internal System.Windows.Forms.Button buttonSetCont3;
-        internal System.Windows.Forms.Button buttonSetCont2;
-        internal System.Windows.Forms.Button buttonSetCont1;
-        internal Label label9;
-        internal System.Windows.Forms.TextBox TextBoxCont1;
-        internal System.Windows.Forms.TextBox TextBoxCont2;
-        internal System.Windows.Forms.TextBox TextBoxCont4;
-        internal Label label10;
-        internal System.Windows.Forms.TextBox TextBoxCont3;
-        internal Label label11;
-        internal Label label12;
-        internal System.Windows.Forms.GroupBox groupBox9;
-        internal System.Windows.Forms.Button buttonSetTot4;
-        internal Label label16;
-        internal Label label17;
-        internal System.Windows.Forms.TextBox TextBoxTot4;
-        internal Label label18;
-        internal System.Windows.Forms.Button buttonSetTot3;
-        internal Label label19;
-        internal System.Windows.Forms.Button buttonSetTot2;
-        internal System.Windows.Forms.Button buttonSetTot1;
-        internal System.Windows.Forms.TextBox TextBoxTot1;
-        internal System.Windows.Forms.TextBox TextBoxTot2;
-        internal System.Windows.Forms.TextBox TextBoxTot3;
-        internal System.Windows.Forms.GroupBox groupBox12;
-        internal Label label642;
-        internal System.Windows.Forms.Button btnSetDataNow;
-        internal System.Windows.Forms.DateTimePicker dateTimeTestSet;
-        internal System.Windows.Forms.DateTimePicker dateTimeRTC;
-        internal System.Windows.Forms.Button buttonSetOraTest;
-        internal System.Windows.Forms.GroupBox groupBox10;
-        internal System.Windows.Forms.Button buttonSetOut2;
-        internal System.Windows.Forms.Button buttonSetOut1;
-        internal Label label15;
-        internal PictureBoxIpl Led_OUT2;
-        internal Label label21;
-        internal PictureBoxIpl Led_OUT1;
-        internal System.Windows.Forms.TabPage tabPageRadioTest;
-        internal System.Windows.Forms.GroupBox groupBoxRadioTest;
-        internal System.Windows.Forms.Panel panel2;
-        /// <summary>
-        /// Column indices follow the AddRange order: 0 dataGridViewTextBoxColumn13, 1 status, 2
-        /// ColumnDin1, 3 ColumnDin2, 4 ColumnTemp, 5 ColumnVbat. Reordering the columns shifts any
-        /// access by index. The grid allows no user row adds, deletes or edits, so rows come only
-        /// from code.
-        /// </summary>
-        internal DataGridViewNoHeader dataGridViewRadioTest;
-        internal System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn13;
-        internal System.Windows.Forms.DataGridViewImageColumn status;
-        internal System.Windows.Forms.DataGridViewImageColumn ColumnDin1;
-        internal System.Windows.Forms.DataGridViewImageColumn ColumnDin2;
-        internal System.Windows.Forms.DataGridViewTextBoxColumn ColumnTemp;
-        internal System.Windows.Forms.DataGridViewTextBoxColumn ColumnVbat;
-        internal System.Windows.Forms.TextBox textBoxRadioTestChannel;
-        internal Label label158;
-        internal PictureBoxIpl Led_TEST;
-        internal System.Windows.Forms.Button buttonStart_Stop;
-        /// <summary>
-        /// Value 50 keeps the default Maximum of 100, which puts the bar at the midpoint.
-        /// </summary>
-        internal System.Windows.Forms.ProgressBar pBarTest;
-        internal Label label20;
-        internal System.Windows.Forms.TabPage tabPage13;
-        internal System.Windows.Forms.GroupBox groupBoxDebugView;
-        internal System.Windows.Forms.TextBox txtTime;
-        internal System.Windows.Forms.ProgressBar pBar1;
-        internal System.Windows.Forms.Button Btn_InviaCfg;
-        internal Label labelSendDevice2;
-        internal Label label341;
-        internal System.Windows.Forms.Button ButtonTornaMenuCfg;
-        internal Label label342;
-        internal Label label344;
-        internal System.Windows.Forms.Button btnSaveCfgFile;
-        internal System.Windows.Forms.TabPage tabPage12;
-        internal System.Windows.Forms.GroupBox groupBoxPosizione;
-        internal System.Windows.Forms.GroupBox groupBoxCoordinate;
-        /// <summary>
-        /// The range is -90 to 90 with 6 decimals. ValueChanged fires on code assignments as well
-        /// as user edits, and an out-of-range Value throws ArgumentOutOfRangeException.
-        /// </summary>
-        internal System.Windows.Forms.NumericUpDown numericUpDownLatitudine;
-        internal Label label1021;
-        /// <summary>
-        /// The range is -180 to 180 with 6 decimals. The ValueChanged and out-of-range rules are
-        /// the same as for the latitude box.
-        /// </summary>
-        internal System.Windows.Forms.NumericUpDown numericUpDownLongitudine;
-        internal Label label62;
-        internal System.Windows.Forms.ComboBox comboBoxInserireCoord;
 
     }
 }

@@ -11,9 +11,6 @@ using static System.Decimal;
 using System.Security.Cryptography;
 using System.Resources;
 
-using SenecaLibSound;
-using MyLib;
-using Easy_Iptb_Library;
 using System.Net.NetworkInformation;
 using System.Collections.Generic;
 

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using Seneca;
 using System.IO.Ports;
 
 namespace Easy_MyAlarm2

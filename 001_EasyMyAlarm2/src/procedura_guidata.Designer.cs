@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 
 using System.Resources;
 
-using Dratefen.iptb;
 
 namespace Easy_MyAlarm2
 {

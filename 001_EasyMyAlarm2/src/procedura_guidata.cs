@@ -223,6 +223,10 @@ namespace Easy_MyAlarm2
 		internal Label label198;
 		internal ComboBox ComboBoxInAn1EnableAlMin;
 		internal Label label137;
+		/// <summary>
+		/// There are two items from resources and the style is DropDownList, so SelectedIndex is
+		/// only -1, 0 or 1. SelectedIndexChanged also fires when code changes the selection.
+		/// </summary>
 		internal ComboBox ComboBoxInAn1Tipo;
 		internal Label label199;
 		internal Label label200;
@@ -286,6 +290,9 @@ namespace Easy_MyAlarm2
 		internal Label label25;
 		internal Label labelAnIn1Misura;
 		internal Label label22;
+		/// <summary>
+		/// Value 50 keeps the default Maximum of 100, which puts the bar at the midpoint.
+		/// </summary>
 		internal ProgressBar pBarTest;
 		internal Label label20;
 		internal TabPage tabPage13;
@@ -473,9 +480,19 @@ namespace Easy_MyAlarm2
 		internal Label labelInAn2TecU1;
 		internal Label labelInAn2TecU2;
 		internal TabPage tabPage17;
+		/// <summary>
+		/// The Minimum is built as decimal {32767, 0, 0, -2147483648}. The last int is the flags
+		/// word with only the sign bit set and a scale of 0, so the range is -32767 to 32767.
+		/// DecimalPlaces 3 only changes how the value is displayed. Assigning a Value outside this
+		/// range throws ArgumentOutOfRangeException.
+		/// </summary>
 		internal NumericUpDown NumBoxAnIn2Tecnica;
 		internal NumericUpDown NumBoxAnIn1Tecnica;
 		internal NumericUpDown NumBoxAnIn2;
+		/// <summary>
+		/// This box shares the -32767 to 32767 range and 3 displayed decimals. It is read-only to
+		/// the user, but code can still set its Value.
+		/// </summary>
 		internal NumericUpDown NumBoxAnIn1;
 		internal TabControl tabControl3;
 		internal Label label316;
@@ -940,10 +957,17 @@ namespace Easy_MyAlarm2
 		internal TextBox TextBoxGPSCoord;
 		internal Label label660;
 		internal Label label661;
+		/// <summary>
+		/// Maximum is 7, so valid values are 0 to 7. A Value above 7 throws
+		/// ArgumentOutOfRangeException.
+		/// </summary>
 		internal ProgressBar ProgressBarGPSSignal;
 		internal GroupBox DratefenGroupBox48;
 		internal Label label422;
 		internal Label label659;
+		/// <summary>
+		/// This bar has the same 0 to 7 range as the GPS signal bar.
+		/// </summary>
 		internal ProgressBar ProgressBarBattery;
 		internal Label label723;
 		internal Button ButtonGPS_myalarm2;
@@ -1776,9 +1800,17 @@ namespace Easy_MyAlarm2
 		internal Label label1020;
 		internal Label label1018;
 		internal ComboBox comboBoxInAn1MediaMobile;
+		/// <summary>
+		/// The range is -180 to 180 with 6 decimals. The ValueChanged and out-of-range rules are
+		/// the same as for the latitude box.
+		/// </summary>
 		internal NumericUpDown numericUpDownLongitudine;
 		internal Label label62;
 		internal Label label1021;
+		/// <summary>
+		/// The range is -90 to 90 with 6 decimals. ValueChanged fires on code assignments as well
+		/// as user edits, and an out-of-range Value throws ArgumentOutOfRangeException.
+		/// </summary>
 		internal NumericUpDown numericUpDownLatitudine;
 		internal ComboBox comboBoxInserireCoord;
 		internal Label label1022;
@@ -2752,6 +2784,12 @@ namespace Easy_MyAlarm2
 		internal GroupBox groupBoxRadioTest;
 		internal TextBox textBoxRadioTestChannel;
 		internal Label label158;
+		/// <summary>
+		/// Column indices follow the AddRange order: 0 dataGridViewTextBoxColumn13, 1 status, 2
+		/// ColumnDin1, 3 ColumnDin2, 4 ColumnTemp, 5 ColumnVbat. Reordering the columns shifts any
+		/// access by index. The grid allows no user row adds, deletes or edits, so rows come only
+		/// from code.
+		/// </summary>
 		private DataGridView dataGridViewRadioTest;
 		private Panel panel2;
 		private DataGridViewTextBoxColumn dataGridViewTextBoxColumn13;
@@ -2813,6 +2851,10 @@ namespace Easy_MyAlarm2
 		internal Label label3;
 		internal Label label376;
 		internal Button buttonAutomazioniSemplificate;
+		/// <summary>
+		/// Click is wired to buttonCopyToSD_Click, so search by that handler name rather than by
+		/// this field's name.
+		/// </summary>
 		internal Button button1;
 		/// <summary>
 		/// Flags and identifiers kept on the form instance; their values live only as long as this

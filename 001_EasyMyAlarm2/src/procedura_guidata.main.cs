@@ -3099,7 +3099,7 @@ namespace Easy_MyAlarm2
 					{
 						// freeEvList is indexed by the count of alarms found so far, so each found
 						// alarm moves to the next free event label.
-						registri.getReg_LenFromLabel("event_"+freeEvList[numAlarms]+"_flags", ref adr, ref num);
+						registri.getReg_LenFromLabel("event_"+DataTypes.clsRadioAlarm.freeEvList[numAlarms]+"_flags", ref adr, ref num);
 						ret1=mRtu.Read_Holding_Registers(adr, 16);
 						if (ret1.Length==0) {rcvModbusError(null); return false;}
 						// Only events whose condition byte falls in the radio range become probe
