@@ -70,7 +70,7 @@ namespace Easy_MyAlarm2
 
         };
 
-        private enum TIPO
+        public enum TIPO
         {
             MYALARMEXPERT = 0,
             MYALARMSIMPLE,

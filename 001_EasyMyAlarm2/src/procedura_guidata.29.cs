@@ -16,9 +16,9 @@ namespace Easy_MyAlarm2
         private clsDratefenWav audio = new clsDratefenWav();
 
         // Versione firmware attesa dal programma e minima per l'aggiornamento da bootloader.
-        private const int easy_fw_code = 2;
-        private const int easy_fw_rev = 10;
-        private const int updatelimit_fw_code = 2;
+        public readonly int easy_fw_code = 2;
+        public readonly int easy_fw_rev = 10;
+        public readonly int updatelimit_fw_code = 2;
 
         // Comandi del registro 9000 per la rubrica della SIM.
         private const int SIM_SET = 0x0050;
