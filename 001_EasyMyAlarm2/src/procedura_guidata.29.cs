@@ -46,7 +46,7 @@ namespace Easy_MyAlarm2
         private const int ID_CONDITION_AIR_COOL = 8, ID_CONDITION_AIR_HEAT = 9;
         private const int ID_CONDITION_AIR_MIN = 10, ID_CONDITION_AIR_MAX = 11;
         // Due condizioni per sonda radio (ingresso 1 e 2): da EV1 a ALM16.
-        private const int ID_CONDITION_AIR_EV1 = 16, ID_CONDITION_AIR_ALM16 = 31;
+        private const int ID_CONDITION_AIR_EV1 = 16, ID_CONDITION_AIR_ALM16 = 39;
 
         // Gruppi di esecuzione delle azioni.
         private const int RUNGROUP_DIGIN = 1, RUNGROUP_DELTA = 2, RUNGROUP_RING = 3;
@@ -56,7 +56,7 @@ namespace Easy_MyAlarm2
         private const int EVENTI_PRE_DELTA = 6, EVENTI_PRE_AIN = 10, EVENTI_PRE_TOT = 14;
         private const int EVENTI_PRE_CONT = 18, EVENTI_PRE_BLACK = 22;
 
-        private const int MAX_RADIO_PROBES = 8;
+        private const int MAX_RADIO_PROBES = 12;
         private const int MAX_RADIO_ALARMS = 24;
         private const int MAX_CONTATORI = int.MaxValue;
         // Il tempo di riarmo e' un registro in secondi.
