@@ -54,6 +54,7 @@ namespace Easy_MyAlarm2
             string cartellaDefault = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "default");
             registri = new modRegList(Path.Combine(cartellaDefault, "controlli.txt"), Path.Combine(cartellaDefault, "regmodbus.txt"));
             conf = new clsConfiguration(xmlParams);
+            conf.initializeTimers(numTimerPeriodici, numTimerCalendari);
             uiInvokeCallback = UpdateControls;
             errInvokeCallback = testError;
 
