@@ -21,9 +21,9 @@ namespace Easy_MyAlarm2
         public readonly int updatelimit_fw_code = 2;
 
         // Comandi del registro 9000 per la rubrica della SIM.
-        private const int SIM_SET = 0x0050;
-        private const int SIM_GET = 0x0051;
-        private const int SIM_CLEAR = 0x0052;
+        private const int SIM_SET = 0x0040;
+        private const int SIM_GET = 0x0041;
+        private const int SIM_CLEAR = 0x0042;
 
         // Indice del primo messaggio di ogni allarme nella tabella "messaggi" del dispositivo
         // (MSG_DigIn1 = 0); ingressi digitali, analogici e blackout hanno anche il messaggio di rientro.
