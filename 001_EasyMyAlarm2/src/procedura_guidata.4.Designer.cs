@@ -563,6 +563,7 @@ namespace Easy_MyAlarm2
             this.comboBoxPaeseSIM.DropDownStyle = ComboBoxStyle.DropDownList;
             this.comboBoxPaeseSIM.ForeColor = SystemColors.ControlText;
             this.comboBoxPaeseSIM.FormattingEnabled = true;
+            this.comboBoxPaeseSIM.Items.AddRange(new object[] { resources.GetString("comboBoxPaeseSIM.Items"), resources.GetString("comboBoxPaeseSIM.Items1"), resources.GetString("comboBoxPaeseSIM.Items2"), resources.GetString("comboBoxPaeseSIM.Items3") });
             this.comboBoxPaeseSIM.Name = "comboBoxPaeseSIM";
             this.comboBoxPaeseSIM.SelectedIndexChanged += new EventHandler(this.comboBoxPaeseSIM_SelectedIndexChanged);
             resources.ApplyResources(this.label83, "label83");
