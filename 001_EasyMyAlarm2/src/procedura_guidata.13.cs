@@ -343,6 +343,9 @@ namespace Easy_MyAlarm2
         /// </summary>
         private void nuovaTab()
         {
+            // Mono: with no page selected, removing the page that holds the focus does not read
+            // the removed page back as the selected one.
+            Tab.SelectedIndex = -1;
             Tab.TabPages.RemoveAt(0);
             Tab.TabPages.Add(tabs[stato]);
             // Clearing the caption hides the tab header text; the tree and buttons do the
