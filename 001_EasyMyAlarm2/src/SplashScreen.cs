@@ -191,6 +191,8 @@ namespace Easy_MyAlarm2
 		{
 			splashTimer.Dispose();
 			Close();
+			// Mono: Close is ignored while a modal form is active (the wizard's ShowDialog); Dispose removes the window.
+			Dispose();
 		}
 
 

@@ -90,6 +90,11 @@ namespace Easy_MyAlarm2
         private applicazione[] listaApps;
         private applicazione myApp;
 
+        // Mono (sgen): a minor collection skips the last 512-byte card of a large object, so the wizard ends in a field without references.
+        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 512)]
+        private struct spazioFinale { private byte b; }
+        private spazioFinale fineOggetto;
+
         /// <summary>Percorso (terne prev, id, next) che passa per le schermate date, in ordine.</summary>
         private static int[] percorso(params Schermata[] schermate)
         {
