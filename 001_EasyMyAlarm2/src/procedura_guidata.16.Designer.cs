@@ -556,6 +556,7 @@ namespace Easy_MyAlarm2
                 ((Form)(bar.Parent)).Refresh();
 
                 #region ring
+                if (comboBoxRingAttivazione.SelectedIndex == 1) setRingTimer();
                 registri.getReg_LenFromLabel("ring_flags", ref i, ref regLen);
                 regs = mRtu.Read_Holding_Registers(i, 1);
                 reg = regs[0];

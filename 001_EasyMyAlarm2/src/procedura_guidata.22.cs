@@ -614,7 +614,8 @@ namespace Easy_MyAlarm2
         //Legge il nome del file selezionato e lascia effettuare l'update solo se si tratta del MYAL2
         public bool checkFwName(string filename)
         {
-            string[] namesplit = filename.Split('\\');
+            // Mono: the file dialog gives the path with '/' separators.
+            string[] namesplit = filename.Split('\\', '/');
             // Only the file name part counts, and it must match exactly, including case, or the
             // file is rejected.
             if (namesplit[namesplit.Length - 1].Equals("MYALM2.BIN")) return true;

@@ -34,7 +34,9 @@ namespace Easy_MyAlarm2
         private const int MSG_Tot1 = 28, MSG_Tot2 = 29, MSG_Tot3 = 30, MSG_Tot4 = 31;
         private const int MSG_Delta1 = 32, MSG_Delta2 = 33, MSG_Delta3 = 34, MSG_Delta4 = 35;
         private const int MSG_NtcMax = 36, MSG_NtcMin = 37, MSG_PowDown = 38;
-        private const int MSG_Leak1 = 40, MSG_Leak2 = 41, MSG_Leak3 = 42, MSG_Leak4 = 43;
+        // Perdite e variazione sono lo stesso evento del dispositivo (flag, gruppo, riarmo, soglia):
+        // anche il messaggio e' lo stesso, come lo rilegge receiveModbus.
+        private const int MSG_Leak1 = MSG_Delta1, MSG_Leak2 = MSG_Delta2, MSG_Leak3 = MSG_Delta3, MSG_Leak4 = MSG_Delta4;
         private const int MSG_CorrStr_myalm2 = 44, MSG_GPS = 45, MSG_Piscina = 46;
         private const int MSG_AlbaTramonto = 47, MSG_AlbaTramontoPool_myalm2 = 48;
 

@@ -2600,6 +2600,7 @@ namespace Easy_MyAlarm2
 						timerCalAppo.action2=EasyUtil.registroToUInt32(ref ret1, 0);
 						
 					}
+					readRingTimer();
 					conf.buildDataGridViewTimer(ref dataGridViewTimers);
 				}
 				

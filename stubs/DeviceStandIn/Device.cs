@@ -12,6 +12,7 @@ namespace DeviceStandIn
     public class Device
     {
         public const int FW_CODE = 2, FW_REV = 10, HW_REV = 1;
+        public const string IMEI = "356938035643809";
         /// <summary>Command register.</summary>
         public const int COMANDO = 9000;
         /// <summary>Positions of the stand-in SIM phonebook (1..SIM_POSIZIONI).</summary>
@@ -93,6 +94,16 @@ namespace DeviceStandIn
             mem[1] = (ushort)fwCode;
             mem[2] = (ushort)fwRev;
             mem[simNumbers] = SIM_POSIZIONI;
+            // From the factory: the modem's IMEI (a wizard string: length byte, then the
+            // characters) and pulse inputs weighing one unit per pulse (x10000, as the wizard reads
+            // pesatura_val; its live test divides by the weight).
+            byte[] imei = new byte[16];
+            imei[0] = (byte)IMEI.Length;
+            System.Text.Encoding.ASCII.GetBytes(IMEI, 0, IMEI.Length, imei, 1);
+            for (int i = 0; i < 8; i++)
+                mem[registri.getRegFromLabel("IMEI") + i] = (ushort)(imei[2 * i] | imei[2 * i + 1] << 8);
+            for (int n = 1; n <= 4; n++)
+                mem[registri.getRegFromLabel("pesatura_val_" + n)] = 10000;
             // The radio starts idle on channel 1.
             mem[radioFrq] = 1 << 8;
             Firmware = new byte[FW_SIZE];
