@@ -636,7 +636,7 @@ namespace Easy_MyAlarm2
             // shows only the state text.
             if (Version != "")
             {
-                _IDE.txtStato.Text = Properties.Resources.StConnessoMyAl +" FW:"+ Version;
+                _IDE.txtStato.Text = Properties.Resources.StConnessoMyAl + " " + Version;
                 _IDE.navTree.setDeviceText(state, Version);
             }
             else
