@@ -61,7 +61,7 @@ namespace Easy_MyAlarm2
                 if (c.isAdm())
                     testo = testo + "  (" + Resources.Amministratore + ")";
                 else if (c.getGruppi() != "")
-                    testo = testo + "  (" + Resources.Gruppo + " " + c.getGruppi() + ")";
+                    testo = testo + "  (" + Resources.Gruppo + c.getGruppi() + ")";
                 lista.Items.Add(testo);
             }
         }
