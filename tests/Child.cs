@@ -32,10 +32,10 @@ public static class Child
         using (Process p = Process.Start(psi))
         {
             var err = p.StandardError.ReadToEndAsync();
-            string output = p.StandardOutput.ReadToEnd();
+            var output = p.StandardOutput.ReadToEndAsync();
             bool ended = p.WaitForExit(180000);
             if (!ended) p.Kill();
-            Assert.True(ended && p.ExitCode == 0, test + (ended ? " failed" : " timed out") + ":\n" + output + err.Result);
+            Assert.True(ended && p.ExitCode == 0, test + (ended ? " failed" : " timed out") + ":\n" + output.Result + err.Result);
         }
     }
 
@@ -111,6 +111,26 @@ public static class Ui
     public static object Call(object form, string name, params object[] args)
     {
         return form.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, args);
+    }
+
+    /// <summary>A text of the program's resources (the Resources class is internal).</summary>
+    public static string Res(string name)
+    {
+        return (string)typeof(Easy_MyAlarm2.procedura_guidata).Assembly.GetType("Easy_MyAlarm2.Properties.Resources")
+            .GetProperty(name, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(null);
+    }
+
+    /// <summary>Answers the next open/save dialog (Mono's own form) with the given file, as if typed and confirmed.</summary>
+    public static void AnswerFile(string file)
+    {
+        Answer(f =>
+        {
+            if (f.GetType().Name != "DialogForm") return false;
+            object fd = f.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(fd)).Text = file;
+            typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(fd, new object[] { null, EventArgs.Empty });
+            return true;
+        });
     }
 
     /// <summary>The wizard for a device kind, shown, after its start messages.</summary>

@@ -36,13 +36,6 @@ public class DeviceJobsTests
         }
     }
 
-    /// <summary>A text of the program's resources.</summary>
-    static string Res(string name)
-    {
-        Type t = typeof(procedura_guidata).Assembly.GetType("Easy_MyAlarm2.Properties.Resources");
-        return (string)t.GetProperty(name, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(null);
-    }
-
     static int Stato(procedura_guidata w) { return Ui.Field<int>(w, "stato"); }
 
     /// <summary>Offset of a register by its key in the wizard's map.</summary>
@@ -60,19 +53,6 @@ public class DeviceJobsTests
         Ui.Find<Button>(w, "btnRicercaAut_MYALARM").PerformClick();
         Until(() => w.com != null);
         return w;
-    }
-
-    /// <summary>Answers the next program file dialog with path, as if typed and confirmed.</summary>
-    static void AnswerFile(string path)
-    {
-        Ui.Answer(f =>
-        {
-            if (f.GetType().Name != "DialogForm") return false;
-            object fd = f.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
-            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(fd)).Text = path;
-            typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(fd, new object[] { null, EventArgs.Empty });
-            return true;
-        });
     }
 
     static ToolStripMenuItem Menu(procedura_guidata w, string name) { return Ui.Field<ToolStripMenuItem>(w, name); }
@@ -101,9 +81,9 @@ public class DeviceJobsTests
         {
             procedura_guidata w = Connected(TIPO.MYALARMEXPERT);
             Assert.Equal("TCPCOM1", w.com);
-            Assert.Equal(new[] { Res("TrovatoMyal") }, Ui.Messages);
+            Assert.Equal(new[] { Ui.Res("TrovatoMyal") }, Ui.Messages);
             Assert.Equal((int)procedura_guidata.Schermata.APPLICAZIONI_MYALARM2, Stato(w));
-            Assert.Equal(Res("StConnessoMyAl") + " FW:2.10", Ui.Field<TextBox>(w, "txtStato").Text);
+            Assert.Equal(Ui.Res("StConnessoMyAl") + " FW:2.10", Ui.Field<TextBox>(w, "txtStato").Text);
         }
     }
 
@@ -119,7 +99,7 @@ public class DeviceJobsTests
             Ui.Field<Button>(f, "btnRicercaAut_MYALARM").PerformClick();
             Until(() => Ui.Messages.Count == 1);
             Assert.Equal("TCPCOM1", w.com);
-            Assert.Equal(new[] { Res("TrovatoMyal") }, Ui.Messages);
+            Assert.Equal(new[] { Ui.Res("TrovatoMyal") }, Ui.Messages);
             Assert.Equal("FW:2.10", Ui.Field<Label>(f, "lVersion").Text);
         }
     }
@@ -145,7 +125,7 @@ public class DeviceJobsTests
             Ui.Field<ComboBox>(f, "comboBoxRicMan").SelectedItem = "TCPCOM1";
             Ui.Field<Button>(f, "btnRicercaMan_MYALARM").PerformClick();
             Assert.Equal("TCPCOM1", w.com);
-            Assert.Equal(new[] { Res("TrovatoMyal"), Res("TrovatoMyal") }, Ui.Messages);
+            Assert.Equal(new[] { Ui.Res("TrovatoMyal"), Ui.Res("TrovatoMyal") }, Ui.Messages);
         }
     }
 
@@ -158,7 +138,7 @@ public class DeviceJobsTests
         Assert.Equal((int)procedura_guidata.Schermata.APPLICAZIONI_MYALARM2, Stato(w));
         Assert.Null(w.com);
         Assert.False(Ui.Field<Button>(w, "btnNavLeggiM").Enabled || Ui.Field<Button>(w, "btnNavSalvaM").Enabled || Ui.Field<Button>(w, "btnNavTest").Enabled);
-        Assert.Equal(Res("StNonConnesso"), Ui.Field<TextBox>(w, "txtStato").Text);
+        Assert.Equal(Ui.Res("StNonConnesso"), Ui.Field<TextBox>(w, "txtStato").Text);
         Assert.Empty(Ui.Messages);
     }
 
@@ -171,7 +151,7 @@ public class DeviceJobsTests
         w.goToTab((int)procedura_guidata.Schermata.CONNESSIONE_MYALARM2);
         Ui.Field<Button>(w, "btnRicercaAut_MYALARM").PerformClick();
         Until(() => Ui.Messages.Count == 1);
-        Assert.Equal(new[] { Res("NonTrovatoZ") }, Ui.Messages);
+        Assert.Equal(new[] { Ui.Res("NonTrovatoZ") }, Ui.Messages);
         Assert.Null(w.com);
         Assert.Equal((int)procedura_guidata.Schermata.CONNESSIONE_MYALARM2, Stato(w));
     }
@@ -202,11 +182,11 @@ public class DeviceJobsTests
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "MYALM2.BIN");
             Directory.CreateDirectory(Path.GetDirectoryName(file));
             File.WriteAllBytes(file, image);
-            AnswerFile(file);
+            Ui.AnswerFile(file);
             Ui.Field<Button>(f, "btnSelectFWUpdate").PerformClick();
             Assert.Equal("3.0", Ui.Field<TextBox>(f, "txtFwCode").Text);
             Ui.Field<Button>(f, "btnSendUpdateFw").PerformClick();
-            Until(() => Ui.Messages.Contains(Res("UpdateOkMyAlm2")), 160);
+            Until(() => Ui.Messages.Contains(Ui.Res("UpdateOkMyAlm2")), 160);
             Assert.True(s.Device.FirmwareComplete);
             Assert.Equal(image, s.Device.Firmware);
         }
@@ -221,9 +201,9 @@ public class DeviceJobsTests
             FromConnessioneDevice f = FirmwarePage(w);
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".BIN");
             File.WriteAllBytes(file, new byte[4064 * 128]);
-            AnswerFile(file);
+            Ui.AnswerFile(file);
             Ui.Field<Button>(f, "btnSelectFWUpdate").PerformClick();
-            Assert.Equal(new[] { Res("WrongFile") }, Ui.Messages);
+            Assert.Equal(new[] { Ui.Res("WrongFile") }, Ui.Messages);
             Assert.False(Ui.Field<Button>(f, "btnSendUpdateFw").Enabled);
         }
     }
@@ -278,7 +258,7 @@ public class DeviceJobsTests
             ushort[] t = s.Device.Read(Reg("data_ora"), 4);
             DateTime clock = new DateTime(t[0], t[1], t[2] & 0xFF, t[2] >> 8, t[3] & 0xFF, t[3] >> 8);
             Assert.InRange(clock, DateTime.Now.AddMinutes(-1), DateTime.Now);
-            Assert.Equal(new[] { Res("TrovatoMyal"), Res("SendOk"), Res("TrovatoMyal"), Res("ReadOK") }, Ui.Messages.Where(m => m != Res("okSave")));
+            Assert.Equal(new[] { Ui.Res("TrovatoMyal"), Ui.Res("SendOk"), Ui.Res("TrovatoMyal"), Ui.Res("ReadOK") }, Ui.Messages.Where(m => m != Ui.Res("okSave")));
         }
     }
 
@@ -392,7 +372,7 @@ public class DeviceJobsTests
             procedura_guidata w = Testing();
             Click(w, "buttonCleanLog");
             Until(() => w.IsDisposed);
-            Assert.Equal(new[] { Res("TrovatoMyal"), Res("attendere"), Res("delFlashOk") }, Ui.Messages);
+            Assert.Equal(new[] { Ui.Res("TrovatoMyal"), Ui.Res("attendere"), Ui.Res("delFlashOk") }, Ui.Messages);
             Assert.Contains("command 0x0010", log.ToString());
         }
     }
@@ -417,7 +397,7 @@ public class DeviceJobsTests
             procedura_guidata w = Testing();
             Click(w, "button1");
             Assert.Contains("command 0x0013", log.ToString());
-            Assert.Equal(new[] { Res("TrovatoMyal") }, Ui.Messages);
+            Assert.Equal(new[] { Ui.Res("TrovatoMyal") }, Ui.Messages);
         }
     }
 
@@ -456,7 +436,7 @@ public class DeviceJobsTests
             Click(w, "btnCancellaTuttaRubrica");
             Assert.Empty(Numbers(w));
             Assert.Equal(0, s.Device.Read(Reg("simNumbers") + 1, 1)[0]);
-            Assert.Equal(new[] { Res("TrovatoMyal"), Res("SimUpdateOK"), Res("SimUpdateOK"), Res("SimReadOK"), Res("SimUpdateOK") }, Ui.Messages);
+            Assert.Equal(new[] { Ui.Res("TrovatoMyal"), Ui.Res("SimUpdateOK"), Ui.Res("SimUpdateOK"), Ui.Res("SimReadOK"), Ui.Res("SimUpdateOK") }, Ui.Messages);
         }
     }
 
@@ -469,14 +449,14 @@ public class DeviceJobsTests
             string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             File.WriteAllLines(Path.Combine(dir, "in.mySIM"), new[] { "0039021234", "3335550000" });
-            AnswerFile(Path.Combine(dir, "in.mySIM"));
+            Ui.AnswerFile(Path.Combine(dir, "in.mySIM"));
             Click(w, "ButtonImportaRubrica");
             Assert.Equal(new[] { "1:0039021234", "2:3335550000" }, Numbers(w));
             Assert.Equal(2, s.Device.Read(Reg("simNumbers") + 1, 1)[0]);
-            AnswerFile(Path.Combine(dir, "out.mySIM"));
+            Ui.AnswerFile(Path.Combine(dir, "out.mySIM"));
             Click(w, "ButtonEsportaRubrica");
             Assert.Equal(new[] { "0039021234", "3335550000" }, File.ReadAllLines(Path.Combine(dir, "out.mySIM")));
-            Assert.Equal(new[] { Res("TrovatoMyal"), Res("SimUpdateOK"), Res("RubricaExportSuccess") }, Ui.Messages);
+            Assert.Equal(new[] { Ui.Res("TrovatoMyal"), Ui.Res("SimUpdateOK"), Ui.Res("RubricaExportSuccess") }, Ui.Messages);
         }
     }
 
@@ -495,7 +475,7 @@ public class DeviceJobsTests
             }
             Ui.Field<TextBox>(w, "txtNumeroAggiungereRubrica").Text = "3331234567";
             Click(w, "btnAggiungiRubrica");
-            Assert.Equal(new[] { Res("TrovatoMyal"), Res("SimPiena") }, Ui.Messages);
+            Assert.Equal(new[] { Ui.Res("TrovatoMyal"), Ui.Res("SimPiena") }, Ui.Messages);
             Assert.Empty(Numbers(w));
         }
     }
@@ -526,7 +506,7 @@ public class DeviceJobsTests
             Assert.Equal(2, channel.SelectedIndex);
             Assert.Equal(3, s.Device.Read(Reg("radioCtrl_frq"), 1)[0] >> 8);
             Assert.Equal(new ushort[] { 0x8000, 3 << 8 }, s.Device.Read(Reg("radioCtrl_rec"), 2));
-            Assert.Equal(new[] { Res("TrovatoMyal"), Res("RadioEnable"), Res("RadioCambioCanale") }, Ui.Messages);
+            Assert.Equal(new[] { Ui.Res("TrovatoMyal"), Ui.Res("RadioEnable"), Ui.Res("RadioCambioCanale") }, Ui.Messages);
 
             // The live test shows the probe on the new channel.
             Menu(w, "testDeviceToolStripMenuItem").PerformClick();

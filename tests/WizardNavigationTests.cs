@@ -44,7 +44,7 @@ public class WizardNavigationTests
         });
         Ui.Field<ToolStripMenuItem>(w, "LinguaToolStripMenuItem1").PerformClick();
         Assert.Contains("LANGUAGE=it", File.ReadAllLines(Ini()));
-        Assert.Equal(new[] { Res("avvertimentoRestart") }, Ui.Messages);
+        Assert.Equal(new[] { Ui.Res("avvertimentoRestart") }, Ui.Messages);
         w.Close();
 
         Ui.Messages.Clear();
@@ -129,7 +129,7 @@ public class WizardNavigationTests
         string predefinito = apn.Text;
         apn.Text = "apn.prova";
         string file = Path.Combine(Home(), "prova.datalogger_myAlarm2");
-        FileDialog(file);
+        Ui.AnswerFile(file);
         Ui.Field<ToolStripMenuItem>(w, "salvaProgettoToolStripMenuItem").PerformClick();
         Assert.True(File.Exists(file));
 
@@ -141,10 +141,10 @@ public class WizardNavigationTests
         Assert.Equal(predefinito, apn.Text);
         Assert.Equal((int)procedura_guidata.Schermata.CFG_SIM, Ui.Field<int>(w, "stato"));
 
-        FileDialog(file);
+        Ui.AnswerFile(file);
         Ui.Field<ToolStripMenuItem>(w, "caricaProgettoToolStripMenuItem").PerformClick();
         Assert.Equal("apn.prova", apn.Text);
-        Assert.Equal(new[] { Res("okSave"), Res("okLoad") }, Ui.Messages);
+        Assert.Equal(new[] { Ui.Res("okSave"), Ui.Res("okLoad") }, Ui.Messages);
     }
 
     [Fact]
@@ -160,7 +160,7 @@ public class WizardNavigationTests
         // Update: the INI names a local file; the same version is up to date, a newer one is offered (declined).
         File.WriteAllText(Path.Combine(Home(), "versione.xml"), "<easy><version>V200</version><url>http://localhost/nuova</url></easy>");
         Ui.Field<ToolStripMenuItem>(w, "controllaAggiornamentoToolStripMenuItem").PerformClick();
-        Assert.Equal(new[] { Res("versioneAggiornata") }, Ui.Messages);
+        Assert.Equal(new[] { Ui.Res("versioneAggiornata") }, Ui.Messages);
         File.WriteAllText(Path.Combine(Home(), "versione.xml"), "<easy><version>V210</version><url>http://localhost/nuova</url></easy>");
         string offerta = null;
         Ui.Answer(f =>
@@ -171,7 +171,7 @@ public class WizardNavigationTests
             return true;
         });
         Ui.Field<ToolStripMenuItem>(w, "controllaAggiornamentoToolStripMenuItem").PerformClick();
-        Assert.Equal(Res("nuovaVersione"), offerta);
+        Assert.Equal(Ui.Res("nuovaVersione"), offerta);
 
         string versione = null;
         Ui.Answer(f =>
@@ -222,7 +222,7 @@ public class WizardNavigationTests
     {
         var w = Ui.Wizard(procedura_guidata.TIPO.MYALARMEXPERT);
         string file = Path.Combine(Home(), "cfg.advanced_myAlarm2");
-        FileDialog(file);
+        Ui.AnswerFile(file);
         Ui.Field<ToolStripMenuItem>(w, "salvaProgettoToolStripMenuItem").PerformClick();
         var doc = new XmlDocument();
         doc.Load(file);
@@ -236,25 +236,13 @@ public class WizardNavigationTests
         doc.Save(lingua);
 
         Ui.Messages.Clear();
-        FileDialog(vecchio);
+        Ui.AnswerFile(vecchio);
         Ui.Field<ToolStripMenuItem>(w, "caricaProgettoToolStripMenuItem").PerformClick();
-        FileDialog(lingua);
+        Ui.AnswerFile(lingua);
         Ui.Field<ToolStripMenuItem>(w, "caricaProgettoToolStripMenuItem").PerformClick();
         Assert.Equal(new[] {
-            Res("errLoad") + Environment.NewLine + Res("fileVersNonCompatibile"),
-            Res("errLoad") + Environment.NewLine + Res("LinguaSbagliata") + "it-IT" }, Ui.Messages);
-    }
-
-    /// <summary>Answers the next open/save dialog (Mono's own form) with the given file.</summary>
-    static void FileDialog(string file)
-    {
-        Ui.Answer(f =>
-        {
-            if (!f.GetType().FullName.StartsWith("System.Windows.Forms.CommonDialog")) return false;
-            f.Controls.OfType<ComboBox>().First(c => !c.Text.StartsWith("*.")).Text = file;
-            f.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
-            return true;
-        });
+            Ui.Res("errLoad") + Environment.NewLine + Ui.Res("fileVersNonCompatibile"),
+            Ui.Res("errLoad") + Environment.NewLine + Ui.Res("LinguaSbagliata") + "it-IT" }, Ui.Messages);
     }
 
     static List<Button> Buttons(Control root)
@@ -272,12 +260,6 @@ public class WizardNavigationTests
     static int Tab(Button b)
     {
         return (int)b.Tag.GetType().GetField("tab").GetValue(b.Tag);
-    }
-
-    static string Res(string name)
-    {
-        return (string)typeof(procedura_guidata).Assembly.GetType("Easy_MyAlarm2.Properties.Resources")
-            .GetProperty(name, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(null);
     }
 
     static string Home()

@@ -29,12 +29,6 @@ public class WizardPagesTests
         Application.DoEvents();
     }
 
-    /// <summary>A text of the program's resources (they are internal).</summary>
-    static string Res(string name)
-    {
-        return new System.Resources.ResourceManager("Easy_MyAlarm2.Properties.Resources", typeof(procedura_guidata).Assembly).GetString(name);
-    }
-
     static clsConfiguration Conf(procedura_guidata w) { return Ui.Field<clsConfiguration>(w, "conf"); }
 
     static T Control<T>(procedura_guidata w, string name) where T : Control { return Ui.Field<T>(w, name); }
@@ -173,7 +167,7 @@ public class WizardPagesTests
 
         clsTimerCalendario t = Conf(w).timers.OfType<clsTimerCalendario>().Single(x => x.action1 == 0x01040009u);
         Assert.Equal(new int[,] { { 360, 480 }, { 720, 780 }, { 1020, 1320 }, { 0, 0 } }, t.lun_act);
-        Assert.Equal(new[] { Res("OrariCoincidenti") }, Ui.Messages);
+        Assert.Equal(new[] { Ui.Res("OrariCoincidenti") }, Ui.Messages);
     }
 
     [Fact]
@@ -192,13 +186,13 @@ public class WizardPagesTests
         Answer<frmSetLabel>(f => Ui.Find<TextBox>(f, "textBoxTag").Text = "Uscite", "btnOK");
         grid.CurrentCell = grid.Rows[1].Cells[2];
         Ui.Call(w, "dataGridViewLogVariabili_CellContentClick", grid, new DataGridViewCellEventArgs(2, 1));
-        Assert.Equal(new[] { Res("TagDuplicata") }, Ui.Messages);
+        Assert.Equal(new[] { Ui.Res("TagDuplicata") }, Ui.Messages);
         Assert.Equal("Uscite", ((Variable)conf.ListaVariabili[1]).label);
         Assert.Equal("Uscite", grid.Rows[1].Cells[2].Value);
 
         // Every variable together does not fit a log record: the selection is undone.
         Control<Button>(w, "buttonSelectAllLogger").PerformClick();
-        Assert.Equal(Res("NoSpazioLog"), Ui.Messages.Last());
+        Assert.Equal(Ui.Res("NoSpazioLog"), Ui.Messages.Last());
         Assert.DoesNotContain(conf.ListaVariabili.Cast<Variable>(), v => v.enable);
     }
 
@@ -249,7 +243,7 @@ public class WizardPagesTests
             Ui.Find<Button>(f, "btn_Stop").PerformClick();
         }, "btn_Cancel");
         Control<Button>(w, "buttonEditAudio").PerformClick();
-        Assert.Equal(new[] { Res("ErrRecorder"), Res("ErrAudioGenerico") }, Ui.Messages);
+        Assert.Equal(new[] { Ui.Res("ErrRecorder"), Ui.Res("ErrAudioGenerico") }, Ui.Messages);
         Assert.Equal(File.ReadAllBytes(Path.Combine(dir, "IT", "0_def.wav")), File.ReadAllBytes(Path.Combine(dir, "IT", "0.wav")));
         Assert.True(File.Exists(Path.Combine(dir, "IT", "0.pcm")));
 
@@ -266,7 +260,7 @@ public class WizardPagesTests
         Page(w, procedura_guidata.Schermata.RADIO);
         // The radio group shows only after the device enables the radio, so its buttons are called directly.
         Ui.Call(w, "buttonRadioAlarm_Click", null, EventArgs.Empty);
-        Assert.Equal(new[] { Res("NoAlarmNoProbe") }, Ui.Messages);
+        Assert.Equal(new[] { Ui.Res("NoAlarmNoProbe") }, Ui.Messages);
 
         // A configuration saved after pairing a probe, loaded from file.
         string f0 = Path.GetTempFileName();
