@@ -48,17 +48,31 @@ public class SolvaNixTests
     }
 
     [Fact]
-    public void RecordingWithoutDriverEndsInTheErrorPath()
+    public void RecStopWritesTheStandInToneToTheFile()
     {
+        string path = Path.GetTempFileName();
         using (var form = new TestForm())
         {
             form.Show();
-            var rec = Find<Button>(form, "buttonRec");
-            rec.PerformClick();
+            Find<TextBox>(form, "tbFilename").Text = path;
+            Find<Button>(form, "buttonRec").PerformClick();
+            System.Threading.Thread.Sleep(1000);
             Find<Button>(form, "btn_Stop").PerformClick();
-            Assert.True(rec.Enabled);
         }
-        Assert.False(new clsDratefenWav().startRecordingWav(Path.GetTempFileName(), 0, 16, 8000, 1));
+        using (var wav = new NAudio.Wave.WaveFileReader(path))
+        {
+            Assert.Equal(new NAudio.Wave.WaveFormat(8000, 16, 1), wav.WaveFormat);
+            Assert.InRange(wav.TotalTime.TotalSeconds, 0.7, 1.1);
+            var samples = new byte[wav.Length];
+            wav.Read(samples, 0, samples.Length);
+            Assert.Contains(samples, b => b != 0);
+        }
+    }
+
+    [Fact]
+    public void RecordingOnAMissingDeviceFails()
+    {
+        Assert.False(new clsDratefenWav().startRecordingWav(Path.GetTempFileName(), 1, 16, 8000, 1));
     }
 
     [Fact]

@@ -232,23 +232,27 @@ public class WizardPagesTests
         Control<Button>(w, "buttonGetAudioDir").PerformClick();
         Assert.Equal(dir, Control<ComboBox>(w, "comboBoxAudioDir").SelectedItem);
 
-        // The editor: recording ends in its error path (the stand-in has no driver), so there is
-        // nothing to save; Default restores the message from its default; Play plays it.
+        // The editor: Default restores the message from its default; a recording, played and
+        // saved, replaces the message's .wav and .pcm.
+        string msg = Path.Combine(dir, "IT", "0.wav");
         Answer<frmAudioEditor>(f =>
         {
-            Ui.Find<Button>(f, "btn_Rec").PerformClick();
-            Ui.Find<Button>(f, "btn_Save").PerformClick();
             Ui.Find<Button>(f, "btn_Default").PerformClick();
+            Assert.Equal(File.ReadAllBytes(Path.Combine(dir, "IT", "0_def.wav")), File.ReadAllBytes(msg));
+            Ui.Find<Button>(f, "btn_Rec").PerformClick();
+            System.Threading.Thread.Sleep(1000);
+            Ui.Find<Button>(f, "btn_Stop").PerformClick();
             Ui.Find<Button>(f, "btn_Play").PerformClick();
             Ui.Find<Button>(f, "btn_Stop").PerformClick();
-        }, "btn_Cancel");
+        }, "btn_Save");
         Control<Button>(w, "buttonEditAudio").PerformClick();
-        Assert.Equal(new[] { Ui.Res("ErrRecorder"), Ui.Res("ErrAudioGenerico") }, Ui.Messages);
-        Assert.Equal(File.ReadAllBytes(Path.Combine(dir, "IT", "0_def.wav")), File.ReadAllBytes(Path.Combine(dir, "IT", "0.wav")));
-        Assert.True(File.Exists(Path.Combine(dir, "IT", "0.pcm")));
+        Assert.Empty(Ui.Messages);
+        using (var wav = new NAudio.Wave.WaveFileReader(msg))
+            Assert.InRange(wav.TotalTime.TotalSeconds, 0.7, 1.1);
+        Assert.InRange(new FileInfo(Path.ChangeExtension(msg, ".pcm")).Length, 12000, 18000);
 
         Control<Button>(w, "buttonPlayAudio").PerformClick();
-        Assert.Equal(2, Ui.Messages.Count);
+        Assert.Empty(Ui.Messages);
     }
 
     [Fact]

@@ -28,7 +28,7 @@ namespace SolvaNix
         {
             try
             {
-                waveIn = new WaveIn();
+                waveIn = new WaveIn(WaveCallbackInfo.FunctionCallback());
                 waveIn.DeviceNumber = deviceId;
                 waveIn.WaveFormat = new WaveFormat(rate, bits, channels);
                 writer = new WaveFileWriter(path, waveIn.WaveFormat);

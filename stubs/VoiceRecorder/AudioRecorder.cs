@@ -20,7 +20,7 @@ namespace VoiceRecorder.Audio
         /// <summary>Opens the input device and starts capturing; nothing is written yet.</summary>
         public void BeginMonitoring(int recordingDevice)
         {
-            waveIn = new WaveIn();
+            waveIn = new WaveIn(WaveCallbackInfo.FunctionCallback());
             waveIn.DeviceNumber = recordingDevice;
             waveIn.DataAvailable += OnDataAvailable;
             waveIn.StartRecording();
