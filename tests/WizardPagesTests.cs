@@ -249,6 +249,12 @@ public class WizardPagesTests
 
         Control<Button>(w, "buttonPlayAudio").PerformClick();
         Assert.Equal(2, Ui.Messages.Count);
+
+        // Play in the editor of a message with no file: the program's message, and it stays up.
+        Control<ComboBox>(w, "comboBoxListaAudio").SelectedIndex = 1;
+        Answer<frmAudioEditor>(f => Ui.Find<Button>(f, "btn_Play").PerformClick(), "btn_Cancel");
+        Control<Button>(w, "buttonEditAudio").PerformClick();
+        Assert.Equal(Ui.Res("ErrPlayer"), Ui.Messages.Last());
     }
 
     [Fact]

@@ -64,6 +64,7 @@ namespace SolvaNix
         public void playFile(string path)
         {
             player.SoundLocation = path;
+            player.Load();
             player.Play();
         }
 
