@@ -94,6 +94,7 @@ public class WizardNavigationTests
             {
                 avanti.PerformClick();
                 visti.Add(Ui.Field<int>(w, "stato"));
+                Assert.True(albero.Any(b => b.Enabled), nome + ": tree greyed on " + visti.Last());
             }
             Assert.Equal((int)procedura_guidata.Schermata.CFG_COMPLETATA, visti.Last());
             List<int> ordine = visti.Select(s => schermate.IndexOf(s)).ToList();

@@ -428,9 +428,7 @@ namespace Easy_MyAlarm2
                 {
                     return true;
                 }
-                // This rule tests stato, not tabID, so when checking some other page by id it
-                // still depends on the page currently shown.
-                if ((stato == 33 || stato == 34) & (ComboBoxInAn1EnableAlMin.SelectedIndex == 1 |
+                if ((tabID == 33 || tabID == 34) & (ComboBoxInAn1EnableAlMin.SelectedIndex == 1 |
                             ComboBoxInAn1EnableAlLow.SelectedIndex == 1 |
                             ComboBoxInAn1EnableAlHigh.SelectedIndex == 1 |
                             ComboBoxInAn1EnableAlMax.SelectedIndex == 1 |
