@@ -499,6 +499,8 @@ public class DeviceJobsTests
             f.Show();
             Ui.Field<Button>(f, "buttonRadioCommiss").PerformClick();
             Until(() => conf.probeList.Count == 1 && conf.probeList[0].status == 1);
+            Ui.Field<Button>(f, "buttonUpdate").PerformClick();
+            Assert.Equal(1, conf.probeList[0].status);
             Ui.Field<ComboBox>(f, "comboBoxRadioCanale").SelectedIndex = 2;
             Button ok = Ui.Field<Button>(f, "button_ok");
             Until(() => ok.Enabled);

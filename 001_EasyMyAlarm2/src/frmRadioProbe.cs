@@ -905,6 +905,8 @@ namespace Easy_MyAlarm2
     private void updateProbes()
     {
       disableAll();
+      if (false == openDoor())
+        return;
       int regFromLabel = registri.getRegFromLabel("radioCtrl_ctx");
       for (int index = 0; index < conf.probeList.Count; ++index)
       {
@@ -927,6 +929,7 @@ namespace Easy_MyAlarm2
         // Records for consecutive probes are 8 registers apart.
         regFromLabel += 8;
       }
+      mCom.Serial_Close();
       EnableAll();
     }
 
