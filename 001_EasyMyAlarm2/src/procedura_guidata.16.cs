@@ -1160,7 +1160,7 @@ namespace Easy_MyAlarm2
             EasyUtil.redim(ref buffer, 12, false);
 
             // Positions start at 1. The loop stops once totalnumbers entries are found or inx
-            // reaches MaxPositions, so the last position (inx == MaxPositions) is never read.
+            // passes MaxPositions, the last position.
             int inx = 1;
             int count = 0;
             int[] f = new int[2];
@@ -1168,7 +1168,7 @@ namespace Easy_MyAlarm2
 			bar.Value = 5;
 			// Empty slots (phone[0] == 0) are skipped without counting, so a sparse SIM is scanned
 			// until enough non-empty entries have been seen.
-			while (count<totalnumbers && inx<MaxPositions)
+			while (count<totalnumbers && inx<=MaxPositions)
 			{
 				f[0] = SIM_GET;
 				f[1] = inx;
