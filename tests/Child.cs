@@ -27,6 +27,9 @@ public static class Child
         psi.WorkingDirectory = Path.GetDirectoryName(exe);
         psi.EnvironmentVariables["HOME"] = home;
         psi.EnvironmentVariables["MONO_IOMAP"] = "all";
+        // Mono 6.8 here loses the write barrier of some fields of the wizard form (see the report), and
+        // the next collections then crash at random; a large nursery keeps these short runs free of them.
+        psi.EnvironmentVariables["MONO_GC_PARAMS"] = "nursery-size=256m";
         for (int i = 0; i + 1 < env.Length; i += 2)
             psi.EnvironmentVariables[env[i]] = env[i + 1];
         using (Process p = Process.Start(psi))

@@ -9,12 +9,6 @@ using Xunit;
 /// <summary>Jobs on the wizard's pages, from the program's start without a device.</summary>
 public class WizardPagesTests
 {
-    /// <summary>
-    /// Mono 6.8 here loses the write barrier of some fields of the wizard form (see the report), and
-    /// the next collections then crash at random; a large nursery keeps these short runs free of them.
-    /// </summary>
-    internal static readonly string[] GcWorkaround = { "MONO_GC_PARAMS", "nursery-size=256m" };
-
     /// <summary>The wizard for a device kind on the advanced scenario.</summary>
     static procedura_guidata Start(procedura_guidata.TIPO kind)
     {
@@ -45,7 +39,7 @@ public class WizardPagesTests
     }
 
     [Fact]
-    public void ContactPagesAddEditAndDeleteContacts() { Child.Run(nameof(ContactPagesAddEditAndDeleteContacts), GcWorkaround); }
+    public void ContactPagesAddEditAndDeleteContacts() { Child.Run(nameof(ContactPagesAddEditAndDeleteContacts)); }
     public static void ContactPagesAddEditAndDeleteContacts_body()
     {
         var w = Start(procedura_guidata.TIPO.MYALARMEXPERT);
@@ -103,7 +97,7 @@ public class WizardPagesTests
     }
 
     [Fact]
-    public void AlarmRecipientsButtonStoresTheMask() { Child.Run(nameof(AlarmRecipientsButtonStoresTheMask), GcWorkaround); }
+    public void AlarmRecipientsButtonStoresTheMask() { Child.Run(nameof(AlarmRecipientsButtonStoresTheMask)); }
     public static void AlarmRecipientsButtonStoresTheMask_body()
     {
         var w = Start(procedura_guidata.TIPO.MYALARMEXPERT);
@@ -123,7 +117,7 @@ public class WizardPagesTests
     }
 
     [Fact]
-    public void TimerPageEditsATimerWithItsDialog() { Child.Run(nameof(TimerPageEditsATimerWithItsDialog), GcWorkaround); }
+    public void TimerPageEditsATimerWithItsDialog() { Child.Run(nameof(TimerPageEditsATimerWithItsDialog)); }
     public static void TimerPageEditsATimerWithItsDialog_body()
     {
         var w = Start(procedura_guidata.TIPO.MYALARMEXPERT);
@@ -149,7 +143,7 @@ public class WizardPagesTests
     }
 
     [Fact]
-    public void BoilerProgrammeAddsAComfortPeriod() { Child.Run(nameof(BoilerProgrammeAddsAComfortPeriod), GcWorkaround); }
+    public void BoilerProgrammeAddsAComfortPeriod() { Child.Run(nameof(BoilerProgrammeAddsAComfortPeriod)); }
     public static void BoilerProgrammeAddsAComfortPeriod_body()
     {
         var w = Start(procedura_guidata.TIPO.MYALARMEXPERT);
@@ -171,7 +165,7 @@ public class WizardPagesTests
     }
 
     [Fact]
-    public void LoggerPageRenamesAVariableAndSelectsAll() { Child.Run(nameof(LoggerPageRenamesAVariableAndSelectsAll), GcWorkaround); }
+    public void LoggerPageRenamesAVariableAndSelectsAll() { Child.Run(nameof(LoggerPageRenamesAVariableAndSelectsAll)); }
     public static void LoggerPageRenamesAVariableAndSelectsAll_body()
     {
         var w = Start(procedura_guidata.TIPO.MYALARMEXPERT);
@@ -197,7 +191,7 @@ public class WizardPagesTests
     }
 
     [Fact]
-    public void AudioPageListsDevicesAndEditsAMessage() { Child.Run(nameof(AudioPageListsDevicesAndEditsAMessage), GcWorkaround); }
+    public void AudioPageListsDevicesAndEditsAMessage() { Child.Run(nameof(AudioPageListsDevicesAndEditsAMessage)); }
     public static void AudioPageListsDevicesAndEditsAMessage_body()
     {
         var w = Start(procedura_guidata.TIPO.MYSECURITY_EXPERT);
@@ -258,7 +252,7 @@ public class WizardPagesTests
     }
 
     [Fact]
-    public void RadioAlarmsAreAddedEditedAndDeleted() { Child.Run(nameof(RadioAlarmsAreAddedEditedAndDeleted), GcWorkaround); }
+    public void RadioAlarmsAreAddedEditedAndDeleted() { Child.Run(nameof(RadioAlarmsAreAddedEditedAndDeleted)); }
     public static void RadioAlarmsAreAddedEditedAndDeleted_body()
     {
         var w = Start(procedura_guidata.TIPO.MYALARM_RADIO);
