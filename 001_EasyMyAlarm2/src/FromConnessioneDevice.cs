@@ -234,6 +234,7 @@ namespace Easy_MyAlarm2
         private void ricercaManuale()
         {
             enableUI(1, false);
+            TimerCom_action();
 
             //verifico lo sia settate
             if (comboBoxRicMan.SelectedIndex < 0)
