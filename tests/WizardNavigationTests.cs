@@ -129,6 +129,9 @@ public class WizardNavigationTests
         var apn = Ui.Field<TextBox>(w, "txtApnGprsSIM");
         string predefinito = apn.Text;
         apn.Text = "apn.prova";
+        var uscite = (DataTypes.Variable)Ui.Field<clsConfiguration>(w, "conf").ListaVariabili[1];
+        string etichetta = uscite.label;
+        uscite.label = "Uscite";
         string file = Path.Combine(Home(), "prova.datalogger_myAlarm2");
         Ui.AnswerFile(file);
         Ui.Field<ToolStripMenuItem>(w, "salvaProgettoToolStripMenuItem").PerformClick();
@@ -140,11 +143,13 @@ public class WizardNavigationTests
         Ui.Field<Button>(w, "ButtonTornaMenuCfg").PerformClick();
         Ui.Field<Button>(w, "btnNuovaCfg").PerformClick();
         Assert.Equal(predefinito, apn.Text);
+        Assert.Equal(etichetta, uscite.label);
         Assert.Equal((int)procedura_guidata.Schermata.CFG_SIM, Ui.Field<int>(w, "stato"));
 
         Ui.AnswerFile(file);
         Ui.Field<ToolStripMenuItem>(w, "caricaProgettoToolStripMenuItem").PerformClick();
         Assert.Equal("apn.prova", apn.Text);
+        Assert.Equal("Uscite", uscite.label);
         Assert.Equal(new[] { Ui.Res("okSave"), Ui.Res("okLoad") }, Ui.Messages);
     }
 
