@@ -40,12 +40,14 @@ public class ConfigurationTests
             if (!(f is FrmAggiungiNumero)) return false;
             letto = Ui.Find<ComboBox>(f, "comboBoxGruppo1").SelectedItem;
             Ui.Find<ComboBox>(f, "comboBoxProfilo").SelectedIndex = 2;   // administrator
+            Ui.Find<ComboBox>(f, "ComboBoxNazioneNumero").SelectedItem = "Taiwan";
             Ui.Find<Button>(f, "btnOK").PerformClick();
             return true;
         });
         conf.editContact(conf.phoneNum, 0, true);
         Assert.Equal("GRUPPO 1", letto);   // the dialog opened on the stored groups
         Assert.True(conf.phoneNum[0].isAdm());
+        Assert.Equal("+886", conf.phoneNum[0].contatto);   // a country puts its prefix in place of the number
 
         Ui.Answer(f =>
         {

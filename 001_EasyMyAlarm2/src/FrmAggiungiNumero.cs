@@ -382,7 +382,7 @@ namespace Easy_MyAlarm2
             codiciInternazionali.Add(79, "+34");
             codiciInternazionali.Add(80, "+46");
             codiciInternazionali.Add(81, "+41");
-            codiciInternazionali.Add(82, "+866");
+            codiciInternazionali.Add(82, "+886");
             codiciInternazionali.Add(83, "+66");
             codiciInternazionali.Add(84, "+216");
             codiciInternazionali.Add(85, "+90");
