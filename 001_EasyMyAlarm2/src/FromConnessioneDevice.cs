@@ -134,6 +134,10 @@ namespace Easy_MyAlarm2
                             displayVersion(_IDE.navTree.deviceSate, _IDE.navTree.deviceVersion);
                         }
                     }
+                    else
+                    {
+                        enableUI(0, true);
+                    }
                 }
                 else
                 {
@@ -618,7 +622,12 @@ namespace Easy_MyAlarm2
 
         private void FromConnessioneDevice_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // After the form closes, _IDE is null, so a timer tick that comes later would throw.
+            // The timers are stopped before _IDE is set to null, so no later tick can use it.
+            timerRicAut.Stop();
+            timerUpdateFW.Stop();
+            TimerCom.Stop();
+            if (_updateRunning && _IDE.mCom.Serial_isOpen())
+                _IDE.mCom.Serial_Close();
             _IDE = null;
         }
 
