@@ -480,11 +480,14 @@ namespace Easy_MyAlarm2
 				val = frm.valore;
 				int reg = registri.getRegFromLabel(nome + idx);
 				// Turns the displayed value back into a raw device count: 50 shown with a weight
-				// of 0.5 is written as 100. If getPeso fails it returns 1, so the value is written
-				// unscaled.
-				val /= getPeso(registri.getRegFromLabel("pesatura_dec_" + idx),
+				// of 0.5 is written as 100. If getPeso fails it returns 0, and nothing is written.
+				decimal peso = getPeso(registri.getRegFromLabel("pesatura_dec_" + idx),
 					   registri.getRegFromLabel("pesatura_val_" + idx));
-				saveTestValue(reg, val);
+				if (peso != 0)
+				{
+					val /= peso;
+					saveTestValue(reg, val);
+				}
 				frm.Close();
 			}
 			startTest();
@@ -667,7 +670,7 @@ namespace Easy_MyAlarm2
 			catch (Exception ex)
 			{
 				sendTestError(ex);
-				return 1;
+				return 0;
 			}
 
 		}
