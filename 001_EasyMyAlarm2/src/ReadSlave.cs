@@ -318,7 +318,7 @@ namespace Easy_MyAlarm2
 
 		/// <summary>
 		/// This maps a module data type code to a combo index and swap flag. For example, code 4
-		/// gives index 3 with swap on. Unmatched codes, including 8 and above, give index 0 with no
+		/// gives index 3 with swap on. Unmatched codes give index 0 with no
 		/// swap.
 		/// </summary>
 		private void convertiTipoDato(int massimo)
@@ -359,7 +359,16 @@ namespace Easy_MyAlarm2
 					break;
 				case 7:
 					type=6;
+					sw=false;
+					break;
+				case 8:
+				case 9:
+					type=6;
 					sw=true;
+					break;
+				case 10:
+					type=9;
+					sw=false;
 					break;
 
 				default: break;
