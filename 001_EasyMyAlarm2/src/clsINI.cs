@@ -98,10 +98,7 @@ namespace Easy_MyAlarm2
                     if (s.StartsWith("["))
                     {
                         string t = getSezione(s);
-                        if (t == SectionName)
-                        {
-                            iltrovato = true;
-                        }
+                        iltrovato = (t == SectionName);
                     }
                     if (iltrovato == true)
                     {
