@@ -263,10 +263,11 @@ namespace Easy_MyAlarm2
         	{
 	    		EasyUtil.visualizzaMsgErrore(Easy_MyAlarm2.Properties.Resources.NoSpazioLog,this,null);
 	    	
-	    		// Unlike the selection above, this rollback does not include the state rows, so a
-	    		// state row that overflows falls to the last branch and only that row is cleared.
+	    		// As in the selection above, this rollback includes the state rows in the digital
+	    		// group.
 	    		if(dataGridViewLogVariabili.Rows[dataGridViewLogVariabili.CurrentCell.RowIndex].Cells[0].Value.ToString().StartsWith(Easy_MyAlarm2.Properties.Resources.digitale1)|
-		    	dataGridViewLogVariabili.Rows[dataGridViewLogVariabili.CurrentCell.RowIndex].Cells[0].Value.ToString().StartsWith(Easy_MyAlarm2.Properties.Resources.digitale2))
+		    	dataGridViewLogVariabili.Rows[dataGridViewLogVariabili.CurrentCell.RowIndex].Cells[0].Value.ToString().StartsWith(Easy_MyAlarm2.Properties.Resources.digitale2)|
+		    	dataGridViewLogVariabili.Rows[dataGridViewLogVariabili.CurrentCell.RowIndex].Cells[0].Value.ToString().StartsWith(Easy_MyAlarm2.Properties.Resources.stato))
 				{
 					setAllDigital(false);
 				}
@@ -294,6 +295,7 @@ namespace Easy_MyAlarm2
 			
             	// The edited row is always marked not logged before the grid is rebuilt from the
             	// configuration.
+            	conf.sincronizzaLog(dataGridViewLogVariabili);
             	conf.setLogListaVariabili(dataGridViewLogVariabili.Rows[dataGridViewLogVariabili.CurrentCell.RowIndex].Cells[0].Value.ToString(),false);
             	conf.buildDataGridViewLogVariabili(dataGridViewLogVariabili,conf.ListaVariabili,conf.readModbus);
        			
@@ -450,8 +452,10 @@ namespace Easy_MyAlarm2
             	NumericUpDown obj= (NumericUpDown)sender;
                 NumericUpDownTempoAcquisizioneLogger.Value = obj.Value;
                 //resetto il range minimo e il valore di timer minuti
+                int tipoTimer = ComboBoxTipoTimer.SelectedIndex;
                 NumericUpDownTimerMinuti.Minimum = NumericUpDownTempoAcquisizioneLogger.Value * 2;
                 NumericUpDownTimerMinuti.Value = NumericUpDownTempoAcquisizioneLogger.Value * 2;
+                ComboBoxTipoTimer.SelectedIndex = tipoTimer;
                 // More than 1440 minutes is longer than a day, so the daily, weekly and monthly
                 // timers cannot stay aligned; the timer type falls back to minutes.
                 if (NumericUpDownTempoAcquisizioneLogger.Value > 1440) 
