@@ -3433,7 +3433,7 @@ namespace Easy_MyAlarm2
                     statusLog = sendModLOGFlags();
 
                     registri.getReg_LenFromLabel("log_flags", ref i, ref regLen);
-                    if (myApp.codice == 0x4000)
+                    if (myApp.codice == 0x4000 || myApp.codice == 0x10004000)
                     {
                         statusLog |= 0x0005;
                     }
