@@ -1014,6 +1014,8 @@ namespace Easy_MyAlarm2
 			{
 				
 				buffer = this.mRtu.Read_Holding_Registers(9000, 1);
+				if (buffer.Length == 0)
+					buffer = new int[] { 0x2000 };
 				// controlla a cercare errori
 				if( (buffer[0] & 0x1000) == 0x1000 || (buffer[0] & 0x2000) == 0x2000 || (buffer[0] & 0x4000) == 0x4000 )
 					break;
@@ -1061,6 +1063,8 @@ namespace Easy_MyAlarm2
                	// values is replaced by the one-register array the read returns. The caller's
                	// buffer passed by ref is swapped for a new array, not filled in place.
                	values = this.mRtu.Read_Holding_Registers(9000, 1);
+				if (values.Length == 0)
+					return false;
 				// 0x2000 and 0x1000 are error flags from the unit. Either one ends the read as
 				// failed, without waiting for 0x8000.
 				if( (values[0] & 0x2000) == 0x2000 )
@@ -1107,9 +1111,8 @@ namespace Easy_MyAlarm2
 			bar.Value = 10;
 			
             int rc = 1;
-            // Polls up to 20 times at 500 ms, about 10 s. The bar goes 10 + 8 per pass, but a true
-            // result only comes back when the count reaches zero, so the bar only runs past 100 if
-            // every pass fails.
+            // Polls up to 20 times at 500 ms, about 10 s. The bar goes 10 + 8 per pass, held at
+            // its maximum, and a true result only comes back when the count reaches zero.
             for (int i = 0; i < 20; i++ )
             {
 				System.Threading.Thread.Sleep(500);
@@ -1125,7 +1128,7 @@ namespace Easy_MyAlarm2
                 if (rc == 0)
                     return true;
 					
-				bar.Value += 8;
+				bar.Value = Math.Min(bar.Value + 8, bar.Maximum);
             }
 
             return false;
