@@ -179,8 +179,7 @@ namespace Easy_MyAlarm2
                     GroupBoxRubricaEstesa.Enabled = false;
 
                     string filePath = openFileDialog1.FileName;
-                    StreamReader sr = new StreamReader(filePath);
-
+                    using (StreamReader sr = new StreamReader(filePath))
                     while (!sr.EndOfStream)
                     {
                         // Each line of the file is sent as one number. Import stops at the first
@@ -805,12 +804,14 @@ namespace Easy_MyAlarm2
                 comboBoxEnableGSM.SelectedIndex = 1;
             }
 
-            // These lines run after either branch. The clock-sync combo is re-enabled when either
-            // GPS or GPRS is on, and its selection always ends at 0, replacing the index set
-            // above.
+            // When GPS is off, the clock-sync combo is enabled only if GPRS is on, and its
+            // selection is reset to 0.
             isGPS = groupBoxGPS.Visible;
-            ComboBoxClockSync.Enabled = isGPS || isGPRS;
-            ComboBoxClockSync.SelectedIndex = 0;
+            if (!isGPS)
+            {
+                ComboBoxClockSync.Enabled = isGPS || isGPRS;
+                ComboBoxClockSync.SelectedIndex = 0;
+            }
             navTree.refreshTree();
         }
 
