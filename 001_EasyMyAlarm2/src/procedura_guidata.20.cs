@@ -233,7 +233,7 @@ namespace Easy_MyAlarm2
             codiciInternazionali.Add(0x4f, "+34");
             codiciInternazionali.Add(80, "+46");
             codiciInternazionali.Add(0x51, "+41");
-            codiciInternazionali.Add(0x52, "+866");
+            codiciInternazionali.Add(0x52, "+886");
             codiciInternazionali.Add(0x53, "+66");
             codiciInternazionali.Add(0x54, "+216");
             codiciInternazionali.Add(0x55, "+90");
