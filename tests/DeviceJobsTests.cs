@@ -259,6 +259,12 @@ public class DeviceJobsTests
             DateTime clock = new DateTime(t[0], t[1], t[2] & 0xFF, t[2] >> 8, t[3] & 0xFF, t[3] >> 8);
             Assert.InRange(clock, DateTime.Now.AddMinutes(-1), DateTime.Now);
             Assert.Equal(new[] { Ui.Res("TrovatoMyal"), Ui.Res("SendOk"), Ui.Res("TrovatoMyal"), Ui.Res("ReadOK") }, Ui.Messages.Where(m => m != Ui.Res("okSave")));
+
+            // The leak check switched off again, with the delta view of its event, is off on the device too.
+            Ui.Field<ComboBox>(b, "comboBoxLeak2Enable").SelectedIndex = 0;
+            Ui.Field<ComboBox>(b, "comboBoxDelta2EnableAl").SelectedIndex = 0;
+            Send(b, true);
+            Assert.Equal(0, s.Device.Read(Reg("DI2_flags"), 1)[0] & 0x80);
         }
     }
 

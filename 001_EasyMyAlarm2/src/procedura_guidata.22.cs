@@ -1034,14 +1034,14 @@ namespace Easy_MyAlarm2
         {
             if (enable.SelectedIndex == 1)
             {
-                // Enabling sets 0x04 and 0x80. Disabling clears only 0x04 and leaves 0x80 set, a
-                // bit the leak flags also use.
+                // Enabling sets 0x04 and 0x80. Disabling clears both; a leak that stays enabled
+                // sets 0x80 again afterwards.
                 valore |= 0x0004;
                 valore |= 0x0080;
             }
             else
             {
-                valore &=  0xFFFB;
+                valore &=  0xFF7B;
             }
             // Bit 0x08 holds the type and is written whether or not the delta is enabled.
             if (tipo.SelectedIndex == 1) valore |= 0x0008;
