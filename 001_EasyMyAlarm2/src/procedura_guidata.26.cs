@@ -55,9 +55,8 @@ namespace Easy_MyAlarm2
             {
                 File.Copy(deffile, tmpfile, true);
                 wavMessageFile = tmpfile;
-                // The PCM name keeps everything before the first '.' in the whole path. A
-                // directory name that contains a dot would therefore cut the name short.
-                pcmMessageFile = wavMessageFile.Split('.')[0] + ".pcm";
+                // The PCM name is the wav path with its extension replaced by .pcm.
+                pcmMessageFile = Path.ChangeExtension(wavMessageFile, ".pcm");
                 audio.WavToPcm(wavMessageFile, pcmMessageFile);
                 index_audioDef++;
             }
