@@ -39,7 +39,7 @@ public class SolvaNixTests
         string pcm = Path.GetTempFileName();
         using (var form = new TestForm())
             Assert.True(form.WavToPcm(wav, pcm));
-        byte[] expected = { 0x00, 0x08, 0x00, 0x08, 0x00, 0x08, 0x00, 0x10, 0xFF, 0x0F };
+        byte[] expected = { 0x00, 0x08, 0x00, 0x08, 0x00, 0x08, 0x00, 0x00, 0xFF, 0x0F };
         Assert.Equal(expected, File.ReadAllBytes(pcm));
 
         string pcm2 = Path.GetTempFileName();

@@ -104,15 +104,15 @@ namespace SolvaNix
             //PCM16
             while (dataIndexStart < len)
             {
-                // Samples are read little-endian and unsigned; a lone trailing byte becomes the
-                // low byte only.
+                // Samples are read little-endian and taken as signed; a lone trailing byte becomes
+                // the low byte only.
                 tmp = chunk[dataIndexStart++];
                 if (dataIndexStart < len)
                     tmp += (uint)chunk[dataIndexStart++] << 8;
 
-                // Example: bytes 00 80 give 32768, plus 32768 is 65536, shifted down gives 4096,
-                // written as 00 10. Results range from 2048 to 6143.
-                tmp = (tmp + 32768) >> 4;     //  division by 16 : from int16 to int12
+                // Example: bytes 00 80 give -32768, plus 32768 is 0, shifted down gives 0,
+                // written as 00 00. Results range from 0 to 4095.
+                tmp = (uint)((short)tmp + 32768) >> 4;     //  division by 16 : from int16 to int12
 
                 pcm[pcmIndex++] = (byte)(tmp & 0xFF);
                 if (pcmIndex < len)
