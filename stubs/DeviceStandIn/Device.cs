@@ -21,10 +21,10 @@ namespace DeviceStandIn
         /// <summary>Firmware image size: 4064 packets of 128 bytes.</summary>
         public const int FW_SIZE = 4064 * 128;
 
-        // Commands (procedura_guidata.29.cs, frmRadioProbe.cs, FromConnessioneDevice.cs).
+        // Commands (procedura_guidata.WizardPaths.cs, frmRadioProbe.cs, FromConnessioneDevice.cs).
         const int CMD_RTC = 6, CMD_DOUT = 32;
         // SIM phonebook commands. Not 0x0051 / 0x0052: those are AIR_CLEAR (81) and
-        // AIR_CLEAR_ALL (82) of frmRadioProbe, with the same frames; procedura_guidata.29.cs must
+        // AIR_CLEAR_ALL (82) of frmRadioProbe, with the same frames; procedura_guidata.WizardPaths.cs must
         // use these values.
         public const int SIM_SET = 0x0040, SIM_GET = 0x0041, SIM_CLEAR = 0x0042;
         const int AIR_CLEAR = 81, AIR_CLEAR_ALL = 82, AIR_OPERATE = 85, AIR_COMMISSIONING = 86, AIR_SCAN = 87, AIR_MOVE = 89;
