@@ -302,7 +302,7 @@ namespace Easy_MyAlarm2
 				labelVariabile.Visible = true;
 				comboBoxVariabile.Visible = true;
 				//se è selezionata un altra risorsa la mostro
-				string resourceName = (string)comboBoxVariabile.SelectedItem.ToString();
+				string resourceName = comboBoxVariabile.SelectedItem.ToString();
 				// moduli must hold an entry with this device and resource name, otherwise tip is
 				// null. The first match is used.
 				clsModuloSeneca tip = ricercaModulo(modName,resourceName);

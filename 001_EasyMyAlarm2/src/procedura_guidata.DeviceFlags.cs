@@ -171,7 +171,7 @@ namespace Easy_MyAlarm2
 			int output = 0;
 
 			// The low two bits are always set, whatever the user picks.
-			output |= (int)3;	/// RTC_AUTOSYNC_EVERYDAY
+			output |= 3;	/// RTC_AUTOSYNC_EVERYDAY
 
 			if(ComboBoxOraLegale.SelectedIndex == 1)
 			{

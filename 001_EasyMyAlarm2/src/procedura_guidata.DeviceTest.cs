@@ -657,8 +657,7 @@ namespace Easy_MyAlarm2
 			try
 			{
 				openDoor();
-				int[] arr = new int[2];
-				arr = mRtu.Read_Holding_Registers(dec, 1);
+				int[] arr = mRtu.Read_Holding_Registers(dec, 1);
 				if (arr.Length == 0) sendTestError(null);
 				int pesoDec = (arr[0] & 0x0f00) >> 8;
 				arr = mRtu.Read_Holding_Registers(val, 2);
