@@ -809,7 +809,7 @@ namespace Easy_MyAlarm2
             isGPS = groupBoxGPS.Visible;
             if (!isGPS)
             {
-                ComboBoxClockSync.Enabled = isGPS || isGPRS;
+                ComboBoxClockSync.Enabled = isGPRS;
                 ComboBoxClockSync.SelectedIndex = 0;
             }
             navTree.refreshTree();
