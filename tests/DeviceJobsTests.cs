@@ -265,6 +265,13 @@ public class DeviceJobsTests
             Ui.Field<ComboBox>(b, "comboBoxDelta2EnableAl").SelectedIndex = 0;
             Send(b, true);
             Assert.Equal(0, s.Device.Read(Reg("DI2_flags"), 1)[0] & 0x80);
+
+            // Offline, the configuration is sent once the unit is found.
+            b.goToTab((int)procedura_guidata.Schermata.CONNESSIONE_MYALARM2);
+            Ui.Field<Button>(b, "btnOffline_MYALARM").PerformClick();
+            Ui.Field<ComboBox>(b, "comboBoxLeak2Enable").SelectedIndex = 1;
+            Send(b, true);
+            Assert.Equal(0x80, s.Device.Read(Reg("DI2_flags"), 1)[0] & 0x80);
         }
     }
 
@@ -503,6 +510,8 @@ public class DeviceJobsTests
             clsConfiguration conf = Ui.Field<clsConfiguration>(w, "conf");
             var f = new frmRadioProbe(conf, w.com, w.mCom, w.mRtu, Ui.Field<modRegList>(w, "registri"), ref channel);
             f.Show();
+            // Commissioning asked for while a scan runs: the unit is first put back to operating.
+            Ui.Field<Button>(f, "buttonRadioAutoScan").PerformClick();
             Ui.Field<Button>(f, "buttonRadioCommiss").PerformClick();
             Until(() => conf.probeList.Count == 1 && conf.probeList[0].status == 1);
             Ui.Field<Button>(f, "buttonUpdate").PerformClick();
@@ -515,6 +524,15 @@ public class DeviceJobsTests
             Assert.Equal(3, s.Device.Read(Reg("radioCtrl_frq"), 1)[0] >> 8);
             Assert.Equal(new ushort[] { 0x8000, 3 << 8 }, s.Device.Read(Reg("radioCtrl_rec"), 2));
             Assert.Equal(new[] { Ui.Res("TrovatoMyal"), Ui.Res("RadioEnable"), Ui.Res("RadioCambioCanale") }, Ui.Messages);
+
+            // The window closed while commissioning: the provisional probe goes and the unit operates again.
+            var g = new frmRadioProbe(conf, w.com, w.mCom, w.mRtu, Ui.Field<modRegList>(w, "registri"), ref channel);
+            g.Show();
+            Ui.Field<Button>(g, "buttonRadioCommiss").PerformClick();
+            Assert.Equal(2, conf.probeList.Count);
+            g.Close();
+            Assert.Single(conf.probeList);
+            Assert.Equal(0x8000, s.Device.Read(Reg("radio_flags"), 1)[0]);
 
             // The live test shows the probe on the new channel.
             Menu(w, "testDeviceToolStripMenuItem").PerformClick();

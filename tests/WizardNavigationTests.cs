@@ -146,8 +146,13 @@ public class WizardNavigationTests
         Assert.Equal(etichetta, uscite.label);
         Assert.Equal((int)procedura_guidata.Schermata.CFG_SIM, Ui.Field<int>(w, "stato"));
 
+        // A fast command whose stored text is not in the list is chosen by its stored index.
+        var doc = new clsXml(file, "My-Alarm2_2.00", false);
+        doc.xmlWrite("Configurazione", "COMANDI_FAST", "COMANDO_0", "Comando altrui,1", true);
+        doc.document.Save(file);
         Ui.AnswerFile(file);
         Ui.Field<ToolStripMenuItem>(w, "caricaProgettoToolStripMenuItem").PerformClick();
+        Assert.Equal(1, Ui.Field<ComboBox>(w, "ComboBoxFast0").SelectedIndex);
         Assert.Equal("apn.prova", apn.Text);
         Assert.Equal("Uscite", uscite.label);
         Assert.Equal(new[] { Ui.Res("okSave"), Ui.Res("okLoad") }, Ui.Messages);

@@ -264,7 +264,9 @@ public class WizardPagesTests
         Page(w, procedura_guidata.Schermata.RADIO);
         // The radio group shows only after the device enables the radio, so its buttons are called directly.
         Ui.Call(w, "buttonRadioAlarm_Click", null, EventArgs.Empty);
-        Assert.Equal(new[] { Ui.Res("NoAlarmNoProbe") }, Ui.Messages);
+        // With no probes the unit's table is cleared first; failing that, the probe window closes at once.
+        Ui.Call(w, "buttonRadioProbe_Click", null, EventArgs.Empty);
+        Assert.Equal(new[] { Ui.Res("NoAlarmNoProbe"), Ui.Res("ErroreRadio") }, Ui.Messages);
 
         // A configuration saved after pairing a probe, loaded from file.
         string f0 = Path.GetTempFileName();
@@ -273,14 +275,20 @@ public class WizardPagesTests
         doc.xmlWrite("Configurazione", "PROBES_1", "ID_SONDA", "0", true);
         doc.xmlWrite("Configurazione", "PROBES_1", "FLAGS", "0", true);
         doc.xmlWrite("Configurazione", "PROBES_1", "STATUS", "0", true);
+        // Probe 2 was removed: the second probe keeps id 2 (shown as 3).
+        doc.xmlWrite("Configurazione", "PROBES_2", "ID_SONDA", "2", true);
+        doc.xmlWrite("Configurazione", "PROBES_2", "FLAGS", "0", true);
+        doc.xmlWrite("Configurazione", "PROBES_2", "STATUS", "0", true);
         doc.document.Save(f0);
         Assert.True((bool)Ui.Call(w, "readConf", f0));
-        Assert.Single(conf.probeList);
+        Assert.Equal(2, conf.probeList.Count);
         Ui.Messages.Clear();
 
         var grid = Control<DataGridView>(w, "dataGridViewProbe");
         Answer<frmRadioProbe>(f =>
         {
+            Ui.Find<ComboBox>(f, "comboBoxIDPROBE").SelectedIndex = 1;
+            Ui.Find<NumericUpDown>(f, "numericUpDownRadioRientroActTime1").Value = 7;
             Ui.Find<ComboBox>(f, "comboBoxNumeroIngresso").SelectedIndex = 1;
             Ui.Find<TextBox>(f, "textBoxRadioAlarmText").Text = "Finestra aperta";
             Ui.Find<CheckBox>(f, "checkBoxRadioAlarmAction").Checked = true;
@@ -288,13 +296,13 @@ public class WizardPagesTests
         }, "button_ok");
         Ui.Call(w, "buttonRadioAlarm_Click", null, EventArgs.Empty);
         clsRadioAlarm a = conf.probeAlarms.Single();
-        Assert.Equal(new object[] { 0, 1, "Finestra aperta", 0x02000020u }, new object[] { a.probeID, a.digInID, a.text, a.op1.action });
-        Assert.Equal(new object[] { 1, "1", "2", true }, new object[] { grid.Rows[0].Cells[0].Value, grid.Rows[0].Cells[1].Value, grid.Rows[0].Cells[2].Value, grid.Rows[0].Cells[4].Value });
+        Assert.Equal(new object[] { 2, 1, "Finestra aperta", 0x02000020u, 7m }, new object[] { a.probeID, a.digInID, a.text, a.op1.action, conf.timeout1 });
+        Assert.Equal(new object[] { 1, "3", "2", true }, new object[] { grid.Rows[0].Cells[0].Value, grid.Rows[0].Cells[1].Value, grid.Rows[0].Cells[2].Value, grid.Rows[0].Cells[4].Value });
 
         grid.Rows[0].Selected = true;
         Answer<frmRadioProbe>(f => Ui.Find<ComboBox>(f, "comboBoxNumeroIngresso").SelectedIndex = 0, "button_ok");
         Ui.Call(w, "buttonRadioAlarmEdit_Click", null, EventArgs.Empty);
-        Assert.Equal(0, conf.probeAlarms.Single().digInID);
+        Assert.Equal(new[] { 0, 2 }, new[] { conf.probeAlarms.Single().digInID, conf.probeAlarms[0].probeID });
         Assert.Equal("Finestra aperta", conf.probeAlarms[0].text);
 
         grid.Rows[0].Selected = true;

@@ -170,13 +170,13 @@ namespace Easy_MyAlarm2
       comboBoxRadioCanale.SelectedIndex = channel.SelectedIndex;
       opening = false;
       // With no probes in the configuration, the unit's pairing table is also cleared so both
-      // sides agree. If that fails, the dialog closes at once.
+      // sides agree. If that fails, the dialog closes as soon as it is shown.
       if (conf.probeList.Count == 0)
       {
         int[] values = {MBUS_EXE_AIR_CLEAR_ALL};
         if (false == sendCommand(ref values))
         {
-          Close();
+          Load += (sender, e) => Close();
           return;
         }
       }
@@ -302,13 +302,16 @@ namespace Easy_MyAlarm2
     }
 
     /// <summary>
-    /// Copies the chosen channel back to the caller's combo, which was passed by ref, and releases
-    /// the port even if a poll left it open.
+    /// Copies the chosen channel back to the caller's combo, which was passed by ref, ends a
+    /// commissioning still running and releases the port even if a poll left it open.
     /// </summary>
     private void frmRadioProbe_FormClosing(object sender, FormClosingEventArgs e)
     {
       if (false == isAlarm)
         channel.SelectedIndex = comboBoxRadioCanale.SelectedIndex;
+      if (timerCheck.Enabled)
+        stopCommissioning();
+      timerSwitch.Stop();
       timerCheck.Stop();
       timerStopCheck.Stop();
       if (false == mCom.Serial_isOpen())
@@ -682,8 +685,8 @@ namespace Easy_MyAlarm2
     }
 
     /// <summary>
-    /// Returns true when radio_flags already reads OPERATING. Otherwise it sends OPERATING through
-    /// sendCommand and reports whether that was accepted.
+    /// Returns true when radio_flags already reads OPERATING. Otherwise it sends the operate command
+    /// through sendCommand and reports whether that was accepted.
     /// </summary>
     private bool checkForOperatingStatus()
     {
@@ -698,7 +701,7 @@ namespace Easy_MyAlarm2
         }
         if (values[0] == RADIO_CTX_FLG_OPERATING)
           return true;
-        values[0] = RADIO_CTX_FLG_OPERATING;
+        values[0] = MBUS_EXE_AIR_OPERATE;
         if (sendCommand(ref values))
           return true;
       }
@@ -717,9 +720,9 @@ namespace Easy_MyAlarm2
 
     private void saveAlarm()
     {
-      // Combo indexes are stored directly. The probe combo lists probes in probeList order, so the
-      // index matches the id only while the ids have no gaps.
-      thisAlarm.probeID = comboBoxIDPROBE.SelectedIndex;
+      // The probe combo lists probes in probeList order, so its index gives the probe and the id
+      // is stored. The input combo index is stored directly.
+      thisAlarm.probeID = conf.probeList[comboBoxIDPROBE.SelectedIndex].id;
       thisAlarm.digInID = comboBoxNumeroIngresso.SelectedIndex;
       thisAlarm.text = textBoxRadioAlarmText.Text;
       thisAlarm.textRientro = textBoxRadioRientroText.Text;
@@ -730,8 +733,8 @@ namespace Easy_MyAlarm2
       thisAlarm.op1.DoAction = checkBoxRadioAlarmAction.Checked;
       thisAlarm.op2.DoNotify = checkBoxRadioRientroNotify.Checked;
       thisAlarm.op2.DoAction = checkBoxRadioRientroAction.Checked;
-      // Both sides of the timeout pair hold the same value because the ValueChanged handlers
-      // mirror each other. Only the alarm-side times are saved.
+      // The alarm and return sides hold the same time for each output because the ValueChanged
+      // handlers mirror them. Only the alarm-side times are saved.
       conf.timeout1 = numericUpDownRadioAlarmActTime1.Value;
       conf.timeout2 = numericUpDownRadioAlarmActTime2.Value;
       // Each combo yields its own code from its action table, and the three codes are ORed into
@@ -747,7 +750,8 @@ namespace Easy_MyAlarm2
     private void readAlarm()
     {
       comboBoxNumeroIngresso.SelectedIndex = thisAlarm.digInID;
-      comboBoxIDPROBE.SelectedIndex = thisAlarm.probeID;
+      // A new alarm's probe id 0 may be a removed probe: then the first probe is shown.
+      comboBoxIDPROBE.SelectedIndex = Math.Max(0, conf.probeList.FindIndex(p => p.id == thisAlarm.probeID));
       textBoxRadioAlarmText.Text = thisAlarm.text;
       textBoxRadioRientroText.Text = thisAlarm.textRientro;
       NumericUpDownRadioAlarmRiarmo.Value = (Decimal) thisAlarm.riarmo;
@@ -790,13 +794,13 @@ namespace Easy_MyAlarm2
     /// NumericUpDown raises ValueChanged only when the value actually changes, so this mirroring
     /// between two controls stops after one round.
     /// </summary>
-    private void numericUpDownRadioAlarmActTime1_ValueChanged(object sender, EventArgs e) => numericUpDownRadioAlarmActTime2.Value = numericUpDownRadioAlarmActTime1.Value;
+    private void numericUpDownRadioAlarmActTime1_ValueChanged(object sender, EventArgs e) => numericUpDownRadioRientroActTime1.Value = numericUpDownRadioAlarmActTime1.Value;
 
-    private void numericUpDownRadioAlarmActTime2_ValueChanged(object sender, EventArgs e) => numericUpDownRadioAlarmActTime1.Value = numericUpDownRadioAlarmActTime2.Value;
+    private void numericUpDownRadioAlarmActTime2_ValueChanged(object sender, EventArgs e) => numericUpDownRadioRientroActTime2.Value = numericUpDownRadioAlarmActTime2.Value;
 
-    private void numericUpDownRadioRientroActTime1_ValueChanged(object sender, EventArgs e) => numericUpDownRadioRientroActTime2.Value = numericUpDownRadioRientroActTime1.Value;
+    private void numericUpDownRadioRientroActTime1_ValueChanged(object sender, EventArgs e) => numericUpDownRadioAlarmActTime1.Value = numericUpDownRadioRientroActTime1.Value;
 
-    private void numericUpDownRadioRientroActTime2_ValueChanged(object sender, EventArgs e) => numericUpDownRadioRientroActTime1.Value = numericUpDownRadioRientroActTime2.Value;
+    private void numericUpDownRadioRientroActTime2_ValueChanged(object sender, EventArgs e) => numericUpDownRadioAlarmActTime2.Value = numericUpDownRadioRientroActTime2.Value;
 
     private void comboBoxRadioAlarmAct1_SelectedIndexChanged(object sender, EventArgs e) => conf.checkTimedCommand(ref comboBoxRadioAlarmAct1, ref numericUpDownRadioAlarmActTime1, ref conf.azioniOut1);
 

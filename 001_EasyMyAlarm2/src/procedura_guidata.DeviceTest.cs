@@ -756,16 +756,19 @@ namespace Easy_MyAlarm2
 		// stop backgroundworker
 		private void stopTest()
 		{
-			// CancelAsync only requests cancellation, and the port is closed right after, so a
-			// read still in progress fails and ends through errorForm.
+			// CancelAsync only requests cancellation; the lock waits for a read still in progress
+			// before the port is closed and handed to the caller.
 			backgroundWorkerTest.CancelAsync();
 			timerTest.Stop();
 			testRunning = false;
 			Led_TEST.BackgroundImage = Properties.Resources.led_spento;
 			pBarTest.Value = 0;
-			if (mCom.Serial_isOpen())
+			lock (mCom)
 			{
-				mCom.Serial_Close();
+				if (mCom.Serial_isOpen())
+				{
+					mCom.Serial_Close();
+				}
 			}
 		}
 
@@ -791,7 +794,14 @@ namespace Easy_MyAlarm2
 		{
 			try
 			{
-				Hashtable table = readRegisters();
+				Hashtable table;
+				// The port is shared with the UI thread: stopTest takes the same lock before it
+				// closes the port, so a read in progress ends first and a cancelled one never starts.
+				lock (mCom)
+				{
+					if (backgroundWorkerTest.CancellationPending) return;
+					table = readRegisters();
+				}
 				// Runs on the worker thread, so uiInvokeCallback must marshal to the UI itself. Any
 				// failed read throws and lands in the catch below.
 				uiInvokeCallback.Invoke(table);

@@ -25,12 +25,15 @@ namespace Easy_MyAlarm2
             {
                 string a = null;
                 a = s.Substring(0, s.IndexOf(","));
+                if (!c.Items.Contains(a))
+                    throw new ArgumentException(a);
                 c.SelectedItem = a;
             }
             catch (Exception)
             {
                 // No comma makes Substring throw (IndexOf returns -1), and a text that is not in
-                // the list throws too; both fall back to selecting by the index after the comma.
+                // the list is thrown for above; both fall back to selecting by the index after the
+                // comma.
                 decodeCmb(ref c, s);
             }
         }
@@ -636,21 +639,19 @@ namespace Easy_MyAlarm2
                         return;
                     }
                 }
-                else
-                {
-                    // When time sync is on, the unit clock is updated before the settings are
-                    // sent.
-                    if (EasyUtil.timeSync == true)
-                    {
-                        ButtonAggiornaDataOra_Click(null, null);
-                    }
 
-                    // Mode 1 of the progress dialog does the sending.
-                    FormProgressbar form2 = new FormProgressbar(this, 1);
-                    form2.avanzamento.Value = 0;
-                    form2.Refresh();
-                    form2.ShowDialog();
+                // When time sync is on, the unit clock is updated before the settings are
+                // sent.
+                if (EasyUtil.timeSync == true)
+                {
+                    ButtonAggiornaDataOra_Click(null, null);
                 }
+
+                // Mode 1 of the progress dialog does the sending.
+                FormProgressbar form2 = new FormProgressbar(this, 1);
+                form2.avanzamento.Value = 0;
+                form2.Refresh();
+                form2.ShowDialog();
             }
         }
 

@@ -181,11 +181,12 @@ namespace DeviceStandIn
                         ClearProbe(i);
                     break;
                 case AIR_OPERATE:
-                case FLG_OPERATING:
                     RadioState(0, FLG_OPERATING);
                     break;
                 case AIR_COMMISSIONING:
-                    RadioState(AIR_COMMISSIONING, FLG_COMMISSIONING);
+                    // Only an operating radio starts commissioning.
+                    if (mem[radioFlags] == FLG_OPERATING)
+                        RadioState(AIR_COMMISSIONING, FLG_COMMISSIONING);
                     break;
                 case AIR_SCAN:
                     RadioState(AIR_SCAN, FLG_OPERATING | FLG_SCAN);
